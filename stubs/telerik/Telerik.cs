@@ -222,7 +222,12 @@ namespace Telerik.WinControls.UI
         public override string Text
         {
             get { return SelectedIndex < 0 ? "" : GetItemText(SelectedItem); }
-            set { SelectedIndex = string.IsNullOrEmpty(value) ? -1 : FindStringExact(value); }
+            set
+            {
+                SelectedIndex = string.IsNullOrEmpty(value) ? -1 : FindStringExact(value);
+                if (SelectedIndex >= 0 && Text != value)
+                    SelectedIndex = -1; // a bound list keeps its first item on the first try
+            }
         }
 
         public void BeginInit()
@@ -293,19 +298,20 @@ namespace Telerik.WinControls.UI
         private void Show(CommandBarStripElement strip)
         {
             if (bar != null)
-                bar.Controls.Add(strip.ToolStrip);
+                bar.Controls.Add(strip.Panel);
         }
     }
 
+    /// <summary>A tool bar: its items' controls side by side.</summary>
     public class CommandBarStripElement
     {
         public CommandBarStripElement()
         {
-            ToolStrip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
-            Items = new ElementCollection<RadCommandBarBaseItem>(item => ToolStrip.Items.Add(item));
+            Panel = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, WrapContents = false, FlowDirection = FlowDirection.RightToLeft };
+            Items = new ElementCollection<RadCommandBarBaseItem>(item => Panel.Controls.Add(item.Control));
         }
 
-        internal ToolStrip ToolStrip { get; private set; }
+        internal FlowLayoutPanel Panel { get; private set; }
         public ElementCollection<RadCommandBarBaseItem> Items { get; private set; }
         public ContentAlignment Alignment { get; set; }
         public TextRenderingHint DisabledTextRenderingHint { get; set; }
@@ -316,74 +322,116 @@ namespace Telerik.WinControls.UI
 
         public Font Font
         {
-            get { return ToolStrip.Font; }
-            set { ToolStrip.Font = value; }
+            get { return Panel.Font; }
+            set { Panel.Font = value; }
         }
 
         public string Name
         {
-            get { return ToolStrip.Name; }
-            set { ToolStrip.Name = value; }
+            get { return Panel.Name; }
+            set { Panel.Name = value; }
         }
     }
 
-    /// <summary>Common base of the command bar's items: a control hosted in the tool bar.</summary>
-    public class RadCommandBarBaseItem : ToolStripControlHost
+    /// <summary>Common base of the command bar's items: each shows one control in the bar.</summary>
+    public class RadCommandBarBaseItem
     {
-        public RadCommandBarBaseItem(Control control) : base(control)
+        public RadCommandBarBaseItem(Control control)
         {
+            Control = control;
         }
 
+        public Control Control { get; private set; }
         public TextRenderingHint DisabledTextRenderingHint { get; set; }
         public string DisplayName { get; set; }
         public TextRenderingHint TextRenderingHint { get; set; }
+
+        public string AccessibleDescription
+        {
+            get { return Control.AccessibleDescription; }
+            set { Control.AccessibleDescription = value; }
+        }
+
+        public string AccessibleName
+        {
+            get { return Control.AccessibleName; }
+            set { Control.AccessibleName = value; }
+        }
+
+        public string Name
+        {
+            get { return Control.Name; }
+            set { Control.Name = value; }
+        }
+
+        public string Text
+        {
+            get { return Control.Text; }
+            set { Control.Text = value; }
+        }
     }
 
     public class CommandBarButton : RadCommandBarBaseItem
     {
-        public CommandBarButton() : base(new Button { AutoSize = true, FlatStyle = FlatStyle.Flat })
+        public CommandBarButton() : base(new Button { Size = new Size(60, 52), FlatStyle = FlatStyle.Flat })
         {
-            ((Button)Control).FlatAppearance.BorderSize = 0;
+            Button.FlatAppearance.BorderSize = 0;
+        }
+
+        private Button Button
+        {
+            get { return (Button)Control; }
         }
 
         public bool DrawText { get; set; }
 
-        public new Image Image
+        public event EventHandler Click
         {
-            get { return ((Button)Control).Image; }
-            set { ((Button)Control).Image = value; }
+            add { Button.Click += value; }
+            remove { Button.Click -= value; }
+        }
+
+        public Image Image
+        {
+            get { return Button.Image; }
+            set { Button.Image = value; }
         }
 
         public ContentAlignment ImageAlignment
         {
-            get { return ((Button)Control).ImageAlign; }
-            set { ((Button)Control).ImageAlign = value; }
+            get { return Button.ImageAlign; }
+            set { Button.ImageAlign = value; }
         }
 
         public ContentAlignment TextAlignment
         {
-            get { return ((Button)Control).TextAlign; }
-            set { ((Button)Control).TextAlign = value; }
+            get { return Button.TextAlign; }
+            set { Button.TextAlign = value; }
         }
 
-        public new TextImageRelation TextImageRelation
+        public TextImageRelation TextImageRelation
         {
-            get { return ((Button)Control).TextImageRelation; }
-            set { ((Button)Control).TextImageRelation = value; }
+            get { return Button.TextImageRelation; }
+            set { Button.TextImageRelation = value; }
         }
     }
 
     public class CommandBarLabel : RadCommandBarBaseItem
     {
-        public CommandBarLabel() : base(new Label { AutoSize = true })
+        public CommandBarLabel() : base(new Label { AutoSize = true, Anchor = AnchorStyles.None })
         {
         }
     }
 
     public class CommandBarDropDownList : RadCommandBarBaseItem
     {
-        public CommandBarDropDownList() : base(new RadDropDownList { Width = 150 })
+        public CommandBarDropDownList() : base(new RadDropDownList { Width = 130, Anchor = AnchorStyles.None })
         {
+        }
+
+        private RadDropDownList List
+        {
+            get { return (RadDropDownList)Control; }
         }
 
         public bool DropDownAnimationEnabled { get; set; }
@@ -392,26 +440,26 @@ namespace Telerik.WinControls.UI
 
         public RadDropDownStyle DropDownStyle
         {
-            get { return ((RadDropDownList)Control).DropDownStyle; }
-            set { ((RadDropDownList)Control).DropDownStyle = value; }
+            get { return List.DropDownStyle; }
+            set { List.DropDownStyle = value; }
         }
 
         public ComboBox.ObjectCollection Items
         {
-            get { return ((RadDropDownList)Control).Items; }
+            get { return List.Items; }
         }
 
         /// <summary>0 means the list's default.</summary>
         public int MaxDropDownItems
         {
-            get { return ((RadDropDownList)Control).MaxDropDownItems; }
-            set { if (value > 0) ((RadDropDownList)Control).MaxDropDownItems = value; }
+            get { return List.MaxDropDownItems; }
+            set { if (value > 0) List.MaxDropDownItems = value; }
         }
     }
 
     public class CommandBarTextBox : RadCommandBarBaseItem
     {
-        public CommandBarTextBox() : base(new RadTextBox { Width = 200 })
+        public CommandBarTextBox() : base(new RadTextBox { Width = 130, Anchor = AnchorStyles.None })
         {
         }
 
@@ -425,7 +473,7 @@ namespace Telerik.WinControls.UI
 
         public void Clear()
         {
-            Control.Text = "";
+            ((RadTextBox)Control).Clear();
         }
     }
 }
