@@ -204,16 +204,18 @@ namespace academy
         private void dgvfshahriyeh_MouseClick(object sender, MouseEventArgs e)
         {
             // Setting txt_code and cmb_namedore fires their TextChanged handlers. Each one queries
-            // the database and reloads the grid before the next line reads CurrentRow again.
-            this.txt_code.Text = this.dgvfshahriyeh.CurrentRow.Cells[0].Value.ToString();
-            this.txt_name.Text = this.dgvfshahriyeh.CurrentRow.Cells[1].Value.ToString();
-            this.txt_family.Text = this.dgvfshahriyeh.CurrentRow.Cells[2].Value.ToString();
-            this.txt_cmeli.Text = this.dgvfshahriyeh.CurrentRow.Cells[3].Value.ToString();
-            this.cmb_namedore.Text = this.dgvfshahriyeh.CurrentRow.Cells[4].Value.ToString();
+            // the database and reloads the grid, which moves CurrentRow to the first row, so the
+            // clicked row is held first.
+            var row = this.dgvfshahriyeh.CurrentRow;
+            this.txt_code.Text = row.Cells[0].Value.ToString();
+            this.txt_name.Text = row.Cells[1].Value.ToString();
+            this.txt_family.Text = row.Cells[2].Value.ToString();
+            this.txt_cmeli.Text = row.Cells[3].Value.ToString();
+            this.cmb_namedore.Text = row.Cells[4].Value.ToString();
             // The price from the row is written after the course name, so it replaces the price
             // the course lookup has just filled in.
-            this.txt_price.Text = this.dgvfshahriyeh.CurrentRow.Cells[5].Value.ToString();
-            this.txt_datesodor.Text = this.dgvfshahriyeh.CurrentRow.Cells[6].Value.ToString();
+            this.txt_price.Text = row.Cells[5].Value.ToString();
+            this.txt_datesodor.Text = row.Cells[6].Value.ToString();
         }
 
         protected override void Dispose(bool disposing)

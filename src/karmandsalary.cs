@@ -421,19 +421,20 @@ namespace academy
         private void dgvpaykarmand_MouseClick(object sender, MouseEventArgs e)
         {
             // Setting txt_code first raises txt_code_TextChanged. That handler looks the code up
-            // in karmand, refills the employee fields and reloads the whole grid. All of this
-            // happens before the remaining cells of CurrentRow are read into the other boxes.
-            txt_code.Text = dgvpaykarmand.CurrentRow.Cells[0].Value.ToString();
-            txt_name.Text = dgvpaykarmand.CurrentRow.Cells[1].Value.ToString();
-            txt_family.Text = dgvpaykarmand.CurrentRow.Cells[2].Value.ToString();
-            txt_cmeli.Text = dgvpaykarmand.CurrentRow.Cells[3].Value.ToString();
-            txt_sex.Text = dgvpaykarmand.CurrentRow.Cells[4].Value.ToString();
-            txt_jobname.Text = dgvpaykarmand.CurrentRow.Cells[5].Value.ToString();
-            cmb_typecash.Text = dgvpaykarmand.CurrentRow.Cells[6].Value.ToString();
-            txt_salarydate.Text = dgvpaykarmand.CurrentRow.Cells[7].Value.ToString();
-            txt_paymentamount.Text = dgvpaykarmand.CurrentRow.Cells[8].Value.ToString();
-            txt_totalamount.Text = dgvpaykarmand.CurrentRow.Cells[9].Value.ToString();
-            txt_debt.Text = dgvpaykarmand.CurrentRow.Cells[10].Value.ToString();
+            // in karmand, refills the employee fields and reloads the whole grid, which moves
+            // CurrentRow to the first row, so the clicked row is held before that.
+            var row = dgvpaykarmand.CurrentRow;
+            txt_code.Text = row.Cells[0].Value.ToString();
+            txt_name.Text = row.Cells[1].Value.ToString();
+            txt_family.Text = row.Cells[2].Value.ToString();
+            txt_cmeli.Text = row.Cells[3].Value.ToString();
+            txt_sex.Text = row.Cells[4].Value.ToString();
+            txt_jobname.Text = row.Cells[5].Value.ToString();
+            cmb_typecash.Text = row.Cells[6].Value.ToString();
+            txt_salarydate.Text = row.Cells[7].Value.ToString();
+            txt_paymentamount.Text = row.Cells[8].Value.ToString();
+            txt_totalamount.Text = row.Cells[9].Value.ToString();
+            txt_debt.Text = row.Cells[10].Value.ToString();
         }
 
         private void btn_mall_Click(object sender, EventArgs e)

@@ -456,19 +456,20 @@ namespace academy
 		void Dgv1MouseClick(object sender, MouseEventArgs e)
 		{
 			// Cell indexes 0 to 10 follow the grid column order. Assigning txt_code first raises
-			// Txt_codeTextChanged, which reloads the teacher fields and the whole grid before the
-			// remaining cells are read.
-			txt_code.Text=dgvpayteacher.CurrentRow.Cells[0].Value.ToString();
-			txt_name.Text=dgvpayteacher.CurrentRow.Cells[1].Value.ToString();
-			txt_family.Text=dgvpayteacher.CurrentRow.Cells[2].Value.ToString();
-			txt_cmeli.Text=dgvpayteacher.CurrentRow.Cells[3].Value.ToString();
-			txt_sex.Text=dgvpayteacher.CurrentRow.Cells[4].Value.ToString();
-			txt_type.Text=dgvpayteacher.CurrentRow.Cells[5].Value.ToString();
-			cmb_typecash.Text=dgvpayteacher.CurrentRow.Cells[6].Value.ToString();
-			txt_salarydate.Text=dgvpayteacher.CurrentRow.Cells[7].Value.ToString();
-			txt_paymentamount.Text=dgvpayteacher.CurrentRow.Cells[8].Value.ToString();
-			txt_totalamount.Text=dgvpayteacher.CurrentRow.Cells[9].Value.ToString();
-			txt_debt.Text=dgvpayteacher.CurrentRow.Cells[10].Value.ToString();
+			// Txt_codeTextChanged, which reloads the teacher fields and the whole grid and so moves
+			// CurrentRow to the first row: the clicked row is held before that.
+			var row = dgvpayteacher.CurrentRow;
+			txt_code.Text=row.Cells[0].Value.ToString();
+			txt_name.Text=row.Cells[1].Value.ToString();
+			txt_family.Text=row.Cells[2].Value.ToString();
+			txt_cmeli.Text=row.Cells[3].Value.ToString();
+			txt_sex.Text=row.Cells[4].Value.ToString();
+			txt_type.Text=row.Cells[5].Value.ToString();
+			cmb_typecash.Text=row.Cells[6].Value.ToString();
+			txt_salarydate.Text=row.Cells[7].Value.ToString();
+			txt_paymentamount.Text=row.Cells[8].Value.ToString();
+			txt_totalamount.Text=row.Cells[9].Value.ToString();
+			txt_debt.Text=row.Cells[10].Value.ToString();
 		}
 		
 		void Btn_mallClick(object sender, EventArgs e)

@@ -712,29 +712,30 @@ namespace academy
             }
             // Assigning the code first raises txt_code_TextChanged when the text changes. That
             // handler refills name, family and cmeli from fstudent and rebuilds the grid through
-            // show() before the lines below read CurrentRow.
-            txt_code.Text = dgvpays.CurrentRow.Cells[0].Value.ToString();
-            txt_name.Text = dgvpays.CurrentRow.Cells[1].Value.ToString();
-            txt_family.Text = dgvpays.CurrentRow.Cells[2].Value.ToString();
-            txt_cmeli.Text = dgvpays.CurrentRow.Cells[3].Value.ToString();
-            cmb_typepay.Text = dgvpays.CurrentRow.Cells[4].Value.ToString();
-            cmb_typecash.Text = dgvpays.CurrentRow.Cells[5].Value.ToString();
-            cmb_typeaghsat.Text = dgvpays.CurrentRow.Cells[6].Value.ToString();
-            txt_numberaghsat.Text = dgvpays.CurrentRow.Cells[7].Value.ToString();
-            txt_numbercheck.Text = dgvpays.CurrentRow.Cells[8].Value.ToString();
-            txt_datecheck.Text = dgvpays.CurrentRow.Cells[9].Value.ToString();
-            txt_amountcheck.Text = dgvpays.CurrentRow.Cells[10].Value.ToString();
-            cmb_statuscheck.Text = dgvpays.CurrentRow.Cells[11].Value.ToString();
+            // show(), which moves CurrentRow to the first row, so the clicked row is held first.
+            var row = dgvpays.CurrentRow;
+            txt_code.Text = row.Cells[0].Value.ToString();
+            txt_name.Text = row.Cells[1].Value.ToString();
+            txt_family.Text = row.Cells[2].Value.ToString();
+            txt_cmeli.Text = row.Cells[3].Value.ToString();
+            cmb_typepay.Text = row.Cells[4].Value.ToString();
+            cmb_typecash.Text = row.Cells[5].Value.ToString();
+            cmb_typeaghsat.Text = row.Cells[6].Value.ToString();
+            txt_numberaghsat.Text = row.Cells[7].Value.ToString();
+            txt_numbercheck.Text = row.Cells[8].Value.ToString();
+            txt_datecheck.Text = row.Cells[9].Value.ToString();
+            txt_amountcheck.Text = row.Cells[10].Value.ToString();
+            cmb_statuscheck.Text = row.Cells[11].Value.ToString();
             // Setting the course raises cmb_namedore_TextChanged, which writes the catalogue price
             // into the amount box; the stored amount overwrites it on the next line.
-            cmb_namedore.Text = dgvpays.CurrentRow.Cells[12].Value.ToString();
-            txt_amountpayment.Text = dgvpays.CurrentRow.Cells[13].Value.ToString();
-            txt_datepayment.Text = dgvpays.CurrentRow.Cells[14].Value.ToString();
-            txt_trackingcode.Text = dgvpays.CurrentRow.Cells[15].Value.ToString();
+            cmb_namedore.Text = row.Cells[12].Value.ToString();
+            txt_amountpayment.Text = row.Cells[13].Value.ToString();
+            txt_datepayment.Text = row.Cells[14].Value.ToString();
+            txt_trackingcode.Text = row.Cells[15].Value.ToString();
             // Payable and debt are assigned last, so the stored values replace those recomputed
             // when txt_numberaghsat changed above.
-            txt_amountpayable.Text = dgvpays.CurrentRow.Cells[16].Value.ToString();
-            txt_debt.Text = dgvpays.CurrentRow.Cells[17].Value.ToString();
+            txt_amountpayable.Text = row.Cells[16].Value.ToString();
+            txt_debt.Text = row.Cells[17].Value.ToString();
         }
 
         /// <summary>

@@ -966,30 +966,32 @@ namespace academy
             }
             // Cell indexes follow the grid column order from the designer, which differs from the
             // insert column list from index 13 onward: 14 is datepayment and 16 is amountpayable.
-            // Setting the code fires the student lookup and a full grid reload. The name, family
+            // Setting the code fires the student lookup and a full grid reload, which moves
+            // CurrentRow to the first row, so the clicked row is held first. The name, family
             // and cmeli assigned next replace what that lookup wrote.
-            txt_code.Text = dgvpays.CurrentRow.Cells[0].Value.ToString();
-            txt_name.Text = dgvpays.CurrentRow.Cells[1].Value.ToString();
-            txt_family.Text = dgvpays.CurrentRow.Cells[2].Value.ToString();
-            txt_cmeli.Text = dgvpays.CurrentRow.Cells[3].Value.ToString();
-            cmb_typepay.Text = dgvpays.CurrentRow.Cells[4].Value.ToString();
-            cmb_typecash.Text = dgvpays.CurrentRow.Cells[5].Value.ToString();
-            cmb_typeaghsat.Text = dgvpays.CurrentRow.Cells[6].Value.ToString();
-            txt_numberaghsat.Text = dgvpays.CurrentRow.Cells[7].Value.ToString();
-            txt_numbercheck.Text = dgvpays.CurrentRow.Cells[8].Value.ToString();
-            txt_datecheck.Text = dgvpays.CurrentRow.Cells[9].Value.ToString();
-            txt_amountcheck.Text = dgvpays.CurrentRow.Cells[10].Value.ToString();
-            cmb_statuscheck.Text = dgvpays.CurrentRow.Cells[11].Value.ToString();
+            var row = dgvpays.CurrentRow;
+            txt_code.Text = row.Cells[0].Value.ToString();
+            txt_name.Text = row.Cells[1].Value.ToString();
+            txt_family.Text = row.Cells[2].Value.ToString();
+            txt_cmeli.Text = row.Cells[3].Value.ToString();
+            cmb_typepay.Text = row.Cells[4].Value.ToString();
+            cmb_typecash.Text = row.Cells[5].Value.ToString();
+            cmb_typeaghsat.Text = row.Cells[6].Value.ToString();
+            txt_numberaghsat.Text = row.Cells[7].Value.ToString();
+            txt_numbercheck.Text = row.Cells[8].Value.ToString();
+            txt_datecheck.Text = row.Cells[9].Value.ToString();
+            txt_amountcheck.Text = row.Cells[10].Value.ToString();
+            cmb_statuscheck.Text = row.Cells[11].Value.ToString();
             // The course name is set before the fee, so the stored fee replaces the current price
             // that the course lookup writes.
-            cmb_namedore.Text = dgvpays.CurrentRow.Cells[12].Value.ToString();
-            txt_amountpayment.Text = dgvpays.CurrentRow.Cells[13].Value.ToString();
-            txt_datepayment.Text = dgvpays.CurrentRow.Cells[14].Value.ToString();
-            txt_trackingcode.Text = dgvpays.CurrentRow.Cells[15].Value.ToString();
+            cmb_namedore.Text = row.Cells[12].Value.ToString();
+            txt_amountpayment.Text = row.Cells[13].Value.ToString();
+            txt_datepayment.Text = row.Cells[14].Value.ToString();
+            txt_trackingcode.Text = row.Cells[15].Value.ToString();
             // The amount paid and the debt are assigned last. The stored values therefore replace
             // whatever the handlers fired by the instalment count and course name computed.
-            txt_amountpayable.Text = dgvpays.CurrentRow.Cells[16].Value.ToString();
-            txt_debt.Text = dgvpays.CurrentRow.Cells[17].Value.ToString();
+            txt_amountpayable.Text = row.Cells[16].Value.ToString();
+            txt_debt.Text = row.Cells[17].Value.ToString();
            
            
            
