@@ -11,4 +11,4 @@ dotnet stubs/sqlserver/bin/Debug/net10.0/sqlserver.dll "$db" src/school.sql &
 server=$!
 trap 'kill $server' EXIT
 until (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; do sleep 0.2; done
-xvfb-run -a dotnet test --no-build tests/academy.Tests.csproj
+xvfb-run -a dotnet test --no-build tests/academy.Tests.csproj "$@"
