@@ -246,6 +246,12 @@ namespace Telerik.WinControls.UI
             OnTextChanged(EventArgs.Empty);
         }
 
+        protected override void OnDisplayMemberChanged(EventArgs e)
+        {
+            base.OnDisplayMemberChanged(e);
+            OnTextChanged(EventArgs.Empty);
+        }
+
         protected override void OnTextChanged(EventArgs e)
         {
             if (Text == shownText)
