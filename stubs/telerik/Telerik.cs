@@ -304,7 +304,10 @@ namespace Telerik.WinControls.UI
         private void Show(CommandBarStripElement strip)
         {
             if (bar != null)
+            {
                 bar.Controls.Add(strip.Panel);
+                strip.Panel.BringToFront();
+            }
         }
     }
 
