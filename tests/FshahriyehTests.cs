@@ -84,15 +84,7 @@ namespace academy.Tests
         public void SearchesByEachFieldAndAllShowsEveryRow()
         {
             Open(RowA, RowB);
-            var items = Ui.Get<CommandBarDropDownList>(form, "cmbsearch").Items;
-            Assert.Equal(7, items.Count);
-            for (int i = 0; i < items.Count; i++)
-            {
-                Ui.Search(form, "btn_searchs", items[i].ToString(), RowB[i]);
-                Assert.Equal(new[] { RowB }, Ui.Rows(grid));
-            }
-            Ui.Click(form, "btn_all");
-            Assert.Equal(new[] { RowA, RowB }, Ui.Rows(grid));
+            Ui.SearchEachField(form, "btn_searchs", "btn_all", grid, RowA, RowB);
         }
 
         [Fact]

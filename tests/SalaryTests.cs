@@ -104,15 +104,7 @@ namespace academy.Tests
         public void SearchesByEachFieldAndAllShowsEveryRow(string name)
         {
             Open(name, RowA, RowB);
-            var items = Ui.Get<CommandBarDropDownList>(form, "cmbsearch").Items;
-            Assert.Equal(11, items.Count);
-            for (int i = 0; i < items.Count; i++)
-            {
-                Ui.Search(form, "btn_msearch", items[i].ToString(), RowB[i]);
-                Assert.Equal(new[] { RowB }, Ui.Rows(grid));
-            }
-            Ui.Click(form, "btn_mall");
-            Assert.Equal(new[] { RowA, RowB }, Ui.Rows(grid));
+            Ui.SearchEachField(form, "btn_msearch", "btn_mall", grid, RowA, RowB);
         }
 
         [Theory]

@@ -103,6 +103,23 @@ namespace academy.Tests
             Click(form, searchButton);
         }
 
+        /// <summary>
+        /// Searches by each field of cmbsearch in turn with the second row's value in the field's
+        /// column: only that row shows. Then All shows both rows again.
+        /// </summary>
+        public static void SearchEachField(object form, string search, string all, RadGridView grid, string[] first, string[] second)
+        {
+            var items = Get<CommandBarDropDownList>(form, "cmbsearch").Items;
+            Assert.Equal(second.Length, items.Count);
+            for (int i = 0; i < items.Count; i++)
+            {
+                Search(form, search, items[i].ToString(), second[i]);
+                Assert.Equal(new[] { second }, Rows(grid));
+            }
+            Click(form, all);
+            Assert.Equal(new[] { first, second }, Rows(grid));
+        }
+
         /// <summary>Clicks a row of the grid: the row becomes current, then MouseClick is raised.</summary>
         public static void ClickRow(RadGridView grid, int row)
         {
