@@ -202,8 +202,11 @@ static class Program
     static byte[] Rpc(byte[] body)
     {
         var r = new Reader(body, BitConverter.ToInt32(body, 0));
-        if (r.UShort() == 0xFFFF)
+        int nameLength = r.UShort();
+        if (nameLength == 0xFFFF)
             r.UShort();
+        else
+            r.Text(nameLength);
         r.UShort();
         var command = db.CreateCommand();
         int index = 0;
