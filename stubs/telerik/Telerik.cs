@@ -52,8 +52,9 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    /// <summary>A read-only grid: Rows.Add(object[]) adds a row by position, CurrentRow is the
-    /// row last clicked (null when none is current), and a click on a row raises MouseClick.</summary>
+    /// <summary>A read-only grid: Rows.Add(object[]) adds a row by position, a click on a row makes
+    /// it CurrentRow and raises MouseClick; after Rows.Clear the first row added is current, and
+    /// CurrentRow is null while the grid is empty.</summary>
     public class RadGridView : DataGridView, ISupportInitialize
     {
         public RadGridView()
