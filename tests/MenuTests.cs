@@ -70,31 +70,41 @@ namespace academy.Tests
             Assert.True(ended);
         }
 
+        /// <summary>On five forms the user types text that is not a number into a number field,
+        /// which the server can't convert; fshahriyeh fills its number fields itself, so there the
+        /// edit meets a renamed column.</summary>
         [Theory]
-        [InlineData("pricekelas", "btn_edit", "priceclass")]
-        [InlineData("mastersalary", "btn_medit", "salaryteacher")]
-        [InlineData("karmandsalary", "btn_medit", "salarykarmand")]
-        [InlineData("paymentstudent", "btn_edit", "paymentstudent")]
-        [InlineData("paymentfstudent", "btn_edit", "paymentfstudent")]
-        [InlineData("fshahriyeh", "btn_edit", "fshahriyeh")]
-        public void AFailedEditShowsTheErrorAndGoesOn(string name, string edit, string table)
+        [InlineData("pricekelas", "btn_edit", "priceclass", "dgvpricedore", 3, "txt_pricedore")]
+        [InlineData("mastersalary", "btn_medit", "salaryteacher", "dgvpayteacher", 11, "txt_paymentamount")]
+        [InlineData("karmandsalary", "btn_medit", "salarykarmand", "dgvpaykarmand", 11, "txt_paymentamount")]
+        [InlineData("paymentstudent", "btn_edit", "paymentstudent", "dgvpays", 18, "txt_amountpayable")]
+        [InlineData("paymentfstudent", "btn_edit", "paymentfstudent", "dgvpays", 18, "txt_amountpayable")]
+        [InlineData("fshahriyeh", "btn_edit", "fshahriyeh", "dgvfshahriyeh", 7, null)]
+        public void AFailedEditShowsTheErrorAndGoesOn(string name, string edit, string table, string gridName, int columns, string numberField)
         {
-            Ui.Table(table);
+            string[] row = Enumerable.Range(1, columns).Select(i => i.ToString()).ToArray();
+            Ui.Table(table, row);
             var menu = new main();
             menu.Show();
             Ui.Click(menu, "btn_" + name);
             Form form = Application.OpenForms.Cast<Form>().Last(f => f.Name == name);
-            Ui.Set(form, "txt_code", "1");
-            Ui.Exec("alter table " + table + " rename column id to code");
+            var grid = Ui.Get<RadGridView>(form, gridName);
+            Ui.ClickRow(grid, 0);
+            if (numberField != null)
+                Ui.Type(form, numberField, "25x");
+            else
+                Ui.Exec("alter table " + table + " rename column id to code");
             try
             {
                 Assert.Equal(new[] { "آیا می خواهید این را ویرایش کنید؟", "خطا در ویرایش" }, Ui.Answer(() => Ui.Click(form, edit), DialogResult.Yes));
                 Assert.True(form.Visible);
                 Assert.Equal("", Ui.Text(form, "txt_code"));
+                Assert.Equal(new[] { row }, Ui.Rows(grid));
             }
             finally
             {
-                Ui.Exec("alter table " + table + " rename column code to id");
+                if (numberField == null)
+                    Ui.Exec("alter table " + table + " rename column code to id");
             }
         }
     }

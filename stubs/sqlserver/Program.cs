@@ -1,12 +1,14 @@
 // Stand-in for SQL Server, which can't be had here: a TDS server on 127.0.0.1:1433 that answers
 // the login of System.Data.SqlClient (any login is accepted: sign-in is not rebuilt), runs each
 // SQL batch and each sp_executesql request on a SQLite database through Microsoft.Data.Sqlite,
-// and sends back the rows, the affected-row count, or an error.
+// and sends back the rows, the affected-row count, or an error. Its int columns convert text as
+// SQL Server's do.
 // Usage: sqlserver DATABASE-FILE SCHEMA-FILE (the file is created from the schema when missing).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -30,6 +32,7 @@ static class Program
                 command.ExecuteNonQuery();
             }
         }
+        ConvertIntColumns();
         var listener = new TcpListener(IPAddress.Loopback, 1433);
         listener.Start();
         Console.WriteLine("listening on 127.0.0.1:1433, database " + args[0]);
@@ -37,6 +40,46 @@ static class Program
         {
             TcpClient client = listener.AcceptTcpClient();
             new Thread(() => Serve(client)) { IsBackground = true }.Start();
+        }
+    }
+
+    /// <summary>Makes every int column take text as SQL Server converts it on insert and update:
+    /// a whole number is stored as that number (the column's integer affinity already does that),
+    /// an empty text as 0, and any other text fails the statement, which then changes nothing.
+    /// The triggers are made on every start, so a database made earlier gets them too.</summary>
+    static void ConvertIntColumns()
+    {
+        var tables = new Dictionary<string, List<string>>();
+        using (var command = db.CreateCommand())
+        {
+            command.CommandText = "select m.name, p.name from sqlite_master m join pragma_table_info(m.name) p where m.type = 'table' and lower(p.type) = 'int'";
+            using (var reader = command.ExecuteReader())
+            {
+                while (reader.Read())
+                {
+                    if (!tables.ContainsKey(reader.GetString(0)))
+                        tables[reader.GetString(0)] = new List<string>();
+                    tables[reader.GetString(0)].Add("\"" + reader.GetString(1) + "\"");
+                }
+            }
+        }
+        var sql = new StringBuilder();
+        foreach (var table in tables)
+        {
+            List<string> columns = table.Value;
+            string notInt = string.Join(" or ", columns.Select(c => $"(new.{c} <> '' and not (typeof(new.{c}) = 'integer' and new.{c} between -2147483648 and 2147483647))"));
+            string empty = string.Join(" or ", columns.Select(c => $"new.{c} = ''"));
+            string zero = string.Join(", ", columns.Select(c => $"{c} = iif({c} = '', 0, {c})"));
+            foreach (string action in new[] { "insert", "update" })
+            {
+                sql.Append($"create trigger if not exists \"{table.Key}_{action}_int\" before {action} on \"{table.Key}\" when {notInt} begin select raise(abort, 'Conversion failed when converting the nvarchar value to data type int.'); end;\n");
+                sql.Append($"create trigger if not exists \"{table.Key}_{action}_empty\" after {action} on \"{table.Key}\" when {empty} begin update \"{table.Key}\" set {zero} where rowid = new.rowid; end;\n");
+            }
+        }
+        using (var command = db.CreateCommand())
+        {
+            command.CommandText = sql.ToString();
+            command.ExecuteNonQuery();
         }
     }
 
