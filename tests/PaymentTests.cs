@@ -124,6 +124,18 @@ namespace academy.Tests
         [Theory]
         [InlineData("paymentstudent")]
         [InlineData("paymentfstudent")]
+        public void AfterAddTheCourseAndItsPriceAreEmpty(string name)
+        {
+            Open(name);
+            Ui.Type(form, "txt_code", "7");
+            Ui.Set(form, "cmb_namedore", "فیزیک");
+            Assert.Equal(new[] { "آیا می خواهید این را ثبت کنید؟", "ثبت شد" }, Ui.Answer(() => Ui.Click(form, "btn_add"), DialogResult.Yes));
+            Assert.Equal(new[] { "", "" }, Texts("cmb_namedore", "txt_amountpayment"));
+        }
+
+        [Theory]
+        [InlineData("paymentstudent")]
+        [InlineData("paymentfstudent")]
         public void SearchesByEachFieldAndAllShowsEveryRow(string name)
         {
             Open(name, RowA, RowB);

@@ -204,6 +204,7 @@ namespace Telerik.WinControls.UI
     public class RadDropDownList : ComboBox, ISupportInitialize
     {
         private string shownText = "";
+        private bool quiet;
 
         public RadDropDownList()
         {
@@ -225,9 +226,16 @@ namespace Telerik.WinControls.UI
             get { return SelectedIndex < 0 ? "" : GetItemText(SelectedItem); }
             set
             {
-                SelectedIndex = string.IsNullOrEmpty(value) ? -1 : FindStringExact(value);
-                if (SelectedIndex >= 0 && Text != value)
-                    SelectedIndex = -1; // a bound list keeps its first item on the first try
+                int index = string.IsNullOrEmpty(value) ? -1 : FindStringExact(value);
+                if (index < 0 && SelectedIndex > 0 && DataSource != null)
+                {
+                    // A bound list reaches no item only from its first one: it goes there
+                    // unseen, so that no item on the way fills the form.
+                    quiet = true;
+                    SelectedIndex = 0;
+                    quiet = false;
+                }
+                SelectedIndex = index;
             }
         }
 
@@ -242,6 +250,8 @@ namespace Telerik.WinControls.UI
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            if (quiet)
+                return;
             if (SelectedIndexChanged != null)
                 SelectedIndexChanged(this, new PositionChangedEventArgs());
             OnTextChanged(EventArgs.Empty);
