@@ -131,15 +131,14 @@ namespace Telerik.WinControls.UI
     /// <summary>A text box that shows its NullText in grey while it is empty.</summary>
     public class RadTextBox : TextBox, ISupportInitialize
     {
-        private readonly Label hint = new Label();
+        private readonly Label hint = new Hint();
 
         public RadTextBox()
         {
-            hint.ForeColor = SystemColors.GrayText;
-            hint.BackColor = SystemColors.Window;
             hint.Dock = DockStyle.Fill;
             hint.Click += delegate { Focus(); };
             Controls.Add(hint);
+            ShowHint();
         }
 
         public string NullText
@@ -177,6 +176,17 @@ namespace Telerik.WinControls.UI
         private void ShowHint()
         {
             hint.Visible = hint.Text.Length > 0 && Text.Length == 0 && !Focused;
+        }
+
+        /// <summary>The NullText, grey on the box's own background, which turns grey too while
+        /// the box, or its window under a message box, is disabled.</summary>
+        private class Hint : Label
+        {
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                e.Graphics.Clear(Enabled ? SystemColors.Window : SystemColors.Control);
+                TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, SystemColors.GrayText, TextFormatFlags.Left);
+            }
         }
     }
 
