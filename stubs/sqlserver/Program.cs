@@ -2,7 +2,7 @@
 // the login of System.Data.SqlClient (any login is accepted: sign-in is not rebuilt), runs each
 // SQL batch and each sp_executesql request on a SQLite database through Microsoft.Data.Sqlite,
 // and sends back the rows, the affected-row count, or an error. Its int columns convert text as
-// SQL Server's do.
+// SQL Server's do, also where a statement compares one with a parameter.
 // Usage: sqlserver DATABASE-FILE SCHEMA-FILE (the file is created from the schema when missing).
 using System;
 using System.Collections.Generic;
@@ -12,12 +12,16 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Microsoft.Data.Sqlite;
 
 static class Program
 {
     static SqliteConnection db;
+
+    /// <summary>The names of each table's int columns.</summary>
+    static readonly Dictionary<string, List<string>> intColumns = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
 
     static void Main(string[] args)
     {
@@ -49,7 +53,6 @@ static class Program
     /// The triggers are made on every start, so a database made earlier gets them too.</summary>
     static void ConvertIntColumns()
     {
-        var tables = new Dictionary<string, List<string>>();
         using (var command = db.CreateCommand())
         {
             command.CommandText = "select m.name, p.name from sqlite_master m join pragma_table_info(m.name) p where m.type = 'table' and lower(p.type) = 'int'";
@@ -57,16 +60,16 @@ static class Program
             {
                 while (reader.Read())
                 {
-                    if (!tables.ContainsKey(reader.GetString(0)))
-                        tables[reader.GetString(0)] = new List<string>();
-                    tables[reader.GetString(0)].Add("\"" + reader.GetString(1) + "\"");
+                    if (!intColumns.ContainsKey(reader.GetString(0)))
+                        intColumns[reader.GetString(0)] = new List<string>();
+                    intColumns[reader.GetString(0)].Add(reader.GetString(1));
                 }
             }
         }
         var sql = new StringBuilder();
-        foreach (var table in tables)
+        foreach (var table in intColumns)
         {
-            List<string> columns = table.Value;
+            List<string> columns = table.Value.Select(c => "\"" + c + "\"").ToList();
             string notInt = string.Join(" or ", columns.Select(c => $"(new.{c} <> '' and not (typeof(new.{c}) = 'integer' and new.{c} between -2147483648 and 2147483647))"));
             string empty = string.Join(" or ", columns.Select(c => $"new.{c} = ''"));
             string zero = string.Join(", ", columns.Select(c => $"{c} = iif({c} = '', 0, {c})"));
@@ -80,6 +83,25 @@ static class Program
         {
             command.CommandText = sql.ToString();
             command.ExecuteNonQuery();
+        }
+    }
+
+    /// <summary>Fails the statement, as SQL Server does, where it compares an int column of its
+    /// table with a parameter ("column = @name") whose text is not empty and not a whole number in
+    /// the int range.</summary>
+    static void CheckIntComparisons(SqliteCommand command)
+    {
+        Match table = Regex.Match(command.CommandText, @"\b(?:from|update|into)\s+(\w+)", RegexOptions.IgnoreCase);
+        List<string> columns;
+        if (!table.Success || !intColumns.TryGetValue(table.Groups[1].Value, out columns))
+            return;
+        foreach (Match comparison in Regex.Matches(command.CommandText, @"(\w+)\s*=\s*(@\w+)"))
+        {
+            if (!columns.Contains(comparison.Groups[1].Value, StringComparer.OrdinalIgnoreCase) || !command.Parameters.Contains(comparison.Groups[2].Value))
+                continue;
+            string value = command.Parameters[comparison.Groups[2].Value].Value as string;
+            if (!string.IsNullOrEmpty(value) && !int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out _))
+                throw new SqliteException("Conversion failed when converting the nvarchar value '" + value + "' to data type int.", 1);
         }
     }
 
@@ -277,6 +299,7 @@ static class Program
         {
             try
             {
+                CheckIntComparisons(command);
                 using (command)
                 using (SqliteDataReader reader = command.ExecuteReader())
                 {
