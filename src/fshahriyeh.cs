@@ -75,9 +75,16 @@ namespace academy
             // writing anything.
             if (MessageBox.Show("آیا می خواهید این را ثبت کنید؟", "اخطار ثبت", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                command.ExecuteNonQuery();
-                MessageBox.Show("ثبت شد");
-                this.show();
+                try
+                {
+                    command.ExecuteNonQuery();
+                    MessageBox.Show("ثبت شد");
+                    this.show();
+                }
+                catch
+                {
+                    MessageBox.Show("خطا در ثبت");
+                }
             }
             connection.Close();
         }
@@ -194,9 +201,16 @@ namespace academy
             command.Parameters.AddWithValue("@id", this.txt_code.Text);
             if (MessageBox.Show("آیا می خواهید این را پاک کنید؟", "اخطار حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                command.ExecuteNonQuery();
-                MessageBox.Show("حذف شد");
-                this.show();
+                try
+                {
+                    command.ExecuteNonQuery();
+                    MessageBox.Show("حذف شد");
+                    this.show();
+                }
+                catch
+                {
+                    MessageBox.Show("خطا در حذف");
+                }
             }
             connection.Close();
         }
@@ -753,12 +767,19 @@ namespace academy
             command.CommandText = "select * from fshahriyeh where id= @value";
             command.Parameters.AddWithValue("@value", this.txt_serach.Text);
             command.Connection = connection;
-            SqlDataReader reader = command.ExecuteReader();
-            object[] values = new object[7];
-            while (reader.Read())
+            try
             {
-                reader.GetValues(values);
-                this.dgvfshahriyeh.Rows.Add(values);
+                SqlDataReader reader = command.ExecuteReader();
+                object[] values = new object[7];
+                while (reader.Read())
+                {
+                    reader.GetValues(values);
+                    this.dgvfshahriyeh.Rows.Add(values);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             connection.Close();
         }
@@ -848,12 +869,19 @@ namespace academy
             command.CommandText = "select * from fshahriyeh where price= @value";
             command.Parameters.AddWithValue("@value", this.txt_serach.Text);
             command.Connection = connection;
-            SqlDataReader reader = command.ExecuteReader();
-            object[] values = new object[7];
-            while (reader.Read())
+            try
             {
-                reader.GetValues(values);
-                this.dgvfshahriyeh.Rows.Add(values);
+                SqlDataReader reader = command.ExecuteReader();
+                object[] values = new object[7];
+                while (reader.Read())
+                {
+                    reader.GetValues(values);
+                    this.dgvfshahriyeh.Rows.Add(values);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             connection.Close();
         }
@@ -895,18 +923,25 @@ namespace academy
             command.CommandText = "select * from fstudent where id=@id";
             command.Parameters.AddWithValue("@id", this.txt_code.Text);
             command.Connection = connection;
-            SqlDataReader reader = command.ExecuteReader();
-            // Only the first matching fstudent row is used. With no match, name, family and
-            // national code keep whatever they already showed, so a code that isn't found can
-            // still be saved alongside the last student's details.
-            if (reader.Read())
+            try
             {
-                // Writing back into txt_code from inside its own TextChanged handler re-enters
-                // this method whenever the stored id text differs from what was typed.
-                this.txt_code.Text = reader["id"].ToString();
-                this.txt_name.Text = reader["name"].ToString();
-                this.txt_family.Text = reader["family"].ToString();
-                this.txt_cmeli.Text = reader["cmeli"].ToString();
+                SqlDataReader reader = command.ExecuteReader();
+                // Only the first matching fstudent row is used. With no match, name, family and
+                // national code keep whatever they already showed, so a code that isn't found can
+                // still be saved alongside the last student's details.
+                if (reader.Read())
+                {
+                    // Writing back into txt_code from inside its own TextChanged handler re-enters
+                    // this method whenever the stored id text differs from what was typed.
+                    this.txt_code.Text = reader["id"].ToString();
+                    this.txt_name.Text = reader["name"].ToString();
+                    this.txt_family.Text = reader["family"].ToString();
+                    this.txt_cmeli.Text = reader["cmeli"].ToString();
+                }
+            }
+            catch
+            {
+                // A code that is not a number names no student.
             }
             connection.Close();
             this.show();

@@ -33,16 +33,23 @@ namespace academy
             // string to.
             sqlcom.Parameters.AddWithValue("@search", txt_search.Text);
             sqlcom.Connection = sqlcon;
-            SqlDataReader read = sqlcom.ExecuteReader();
-            // Eleven slots, one per salarykarmand column. Rows are added by position, so the
-            // table's column order must stay id, name, family, cmeli, sex, jobname, paymenttype,
-            // salarydate, paymentamount, totalamount, debt, matching the grid columns and the
-            // insert list.
-            object[] record = new object[11];
-            while (read.Read())
+            try
             {
-                read.GetValues(record);
-                dgvpaykarmand.Rows.Add(record);
+                SqlDataReader read = sqlcom.ExecuteReader();
+                // Eleven slots, one per salarykarmand column. Rows are added by position, so the
+                // table's column order must stay id, name, family, cmeli, sex, jobname, paymenttype,
+                // salarydate, paymentamount, totalamount, debt, matching the grid columns and the
+                // insert list.
+                object[] record = new object[11];
+                while (read.Read())
+                {
+                    read.GetValues(record);
+                    dgvpaykarmand.Rows.Add(record);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             sqlcon.Close();
         }
@@ -181,12 +188,19 @@ namespace academy
             sqlcom.CommandText = "select * from salarykarmand where paymentamount= @search";
             sqlcom.Parameters.AddWithValue("@search", txt_search.Text);
             sqlcom.Connection = sqlcon;
-            SqlDataReader read = sqlcom.ExecuteReader();
-            object[] record = new object[11];
-            while (read.Read())
+            try
             {
-                read.GetValues(record);
-                dgvpaykarmand.Rows.Add(record);
+                SqlDataReader read = sqlcom.ExecuteReader();
+                object[] record = new object[11];
+                while (read.Read())
+                {
+                    read.GetValues(record);
+                    dgvpaykarmand.Rows.Add(record);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             sqlcon.Close();
         }
@@ -199,12 +213,19 @@ namespace academy
             sqlcom.CommandText = "select * from salarykarmand where totalamount= @search";
             sqlcom.Parameters.AddWithValue("@search", txt_search.Text);
             sqlcom.Connection = sqlcon;
-            SqlDataReader read = sqlcom.ExecuteReader();
-            object[] record = new object[11];
-            while (read.Read())
+            try
             {
-                read.GetValues(record);
-                dgvpaykarmand.Rows.Add(record);
+                SqlDataReader read = sqlcom.ExecuteReader();
+                object[] record = new object[11];
+                while (read.Read())
+                {
+                    read.GetValues(record);
+                    dgvpaykarmand.Rows.Add(record);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             sqlcon.Close();
         }
@@ -217,12 +238,19 @@ namespace academy
             sqlcom.CommandText = "select * from salarykarmand where debt= @search";
             sqlcom.Parameters.AddWithValue("@search", txt_search.Text);
             sqlcom.Connection = sqlcon;
-            SqlDataReader read = sqlcom.ExecuteReader();
-            object[] record = new object[11];
-            while (read.Read())
+            try
             {
-                read.GetValues(record);
-                dgvpaykarmand.Rows.Add(record);
+                SqlDataReader read = sqlcom.ExecuteReader();
+                object[] record = new object[11];
+                while (read.Read())
+                {
+                    read.GetValues(record);
+                    dgvpaykarmand.Rows.Add(record);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             sqlcon.Close();
         }
@@ -275,9 +303,16 @@ namespace academy
             // dialog waits.
             if (MessageBox.Show("آیا می خواهید این را ثبت کنید؟", "اخطار ثبت", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                sqlcom.ExecuteNonQuery();
-                MessageBox.Show("ثبت شد");
-                show();
+                try
+                {
+                    sqlcom.ExecuteNonQuery();
+                    MessageBox.Show("ثبت شد");
+                    show();
+                }
+                catch
+                {
+                    MessageBox.Show("خطا در ثبت");
+                }
             }
             sqlcon.Close();
         }
@@ -307,8 +342,7 @@ namespace academy
             sqlcom.Parameters.AddWithValue("@debt", txt_debt.Text);
             if (MessageBox.Show("آیا می خواهید این را ویرایش کنید؟", "اخطار ویرایش", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                // Only edit catches database errors. Failures in add and delete propagate to the
-                // caller.
+                // A database error shows a message, as it does in add and delete.
                 try
                 {
                     sqlcom.ExecuteNonQuery();
@@ -334,9 +368,16 @@ namespace academy
             sqlcom.Parameters.AddWithValue("@id", txt_code.Text);
             if (MessageBox.Show("آیا می خواهید این را پاک کنید؟", "اخطار حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                sqlcom.ExecuteNonQuery();
-                MessageBox.Show("حذف شد");
-                show();
+                try
+                {
+                    sqlcom.ExecuteNonQuery();
+                    MessageBox.Show("حذف شد");
+                    show();
+                }
+                catch
+                {
+                    MessageBox.Show("خطا در حذف");
+                }
             }
             sqlcon.Close();
         }
@@ -379,15 +420,22 @@ namespace academy
             sqlcom.CommandText = "select * from karmand where id=@id";
             sqlcom.Parameters.AddWithValue("@id", txt_code.Text);
             sqlcom.Connection = sqlcon;
-            SqlDataReader read = sqlcom.ExecuteReader();
-            if (read.Read())
+            try
             {
-                txt_code.Text = read["id"].ToString();
-                txt_name.Text = read["name"].ToString();
-                txt_family.Text = read["family"].ToString();
-                txt_cmeli.Text = read["cmeli"].ToString();
-                txt_sex.Text = read["sex"].ToString();
-                txt_jobname.Text = read["jobname"].ToString();
+                SqlDataReader read = sqlcom.ExecuteReader();
+                if (read.Read())
+                {
+                    txt_code.Text = read["id"].ToString();
+                    txt_name.Text = read["name"].ToString();
+                    txt_family.Text = read["family"].ToString();
+                    txt_cmeli.Text = read["cmeli"].ToString();
+                    txt_sex.Text = read["sex"].ToString();
+                    txt_jobname.Text = read["jobname"].ToString();
+                }
+            }
+            catch
+            {
+                // A code that is not a number names no employee.
             }
             sqlcon.Close();
             // The grid was emptied at the top of this handler and is refilled with all payments

@@ -34,16 +34,23 @@ namespace academy
 			cmd.Parameters.AddWithValue("@search", this.txt_search.Text);
 			cmd.Connection=cnn;
 			
-			SqlDataReader sdr=cmd.ExecuteReader();
-			
-			// Eleven slots, one per salaryteacher column. GetValues fills them in table order,
-			// which must match the grid's column order (id, name, family, cmeli, sex, type,
-			// paymenttype, salarydate, paymentamount, totalamount, debt).
-			object[] tab=new object[11];
-			while(sdr.Read())
+			try
 			{
-				sdr.GetValues(tab);
-				this.dgvpayteacher.Rows.Add(tab);
+				SqlDataReader sdr=cmd.ExecuteReader();
+			
+				// Eleven slots, one per salaryteacher column. GetValues fills them in table order,
+				// which must match the grid's column order (id, name, family, cmeli, sex, type,
+				// paymenttype, salarydate, paymentamount, totalamount, debt).
+				object[] tab=new object[11];
+				while(sdr.Read())
+				{
+					sdr.GetValues(tab);
+					this.dgvpayteacher.Rows.Add(tab);
+				}
+			}
+			catch
+			{
+				MessageBox.Show("خطا در جستجو");
 			}
 			cnn.Close();
 		}
@@ -213,13 +220,20 @@ namespace academy
 			cmd.Parameters.AddWithValue("@search", this.txt_search.Text);
 			cmd.Connection=cnn;
 			
-			SqlDataReader sdr=cmd.ExecuteReader();
-			
-			object[] tab=new object[11];
-			while(sdr.Read())
+			try
 			{
-				sdr.GetValues(tab);
-				this.dgvpayteacher.Rows.Add(tab);
+				SqlDataReader sdr=cmd.ExecuteReader();
+			
+				object[] tab=new object[11];
+				while(sdr.Read())
+				{
+					sdr.GetValues(tab);
+					this.dgvpayteacher.Rows.Add(tab);
+				}
+			}
+			catch
+			{
+				MessageBox.Show("خطا در جستجو");
 			}
 			cnn.Close();
 		}
@@ -235,13 +249,20 @@ namespace academy
 			cmd.Parameters.AddWithValue("@search", this.txt_search.Text);
 			cmd.Connection=cnn;
 			
-			SqlDataReader sdr=cmd.ExecuteReader();
-			
-			object[] tab=new object[11];
-			while(sdr.Read())
+			try
 			{
-				sdr.GetValues(tab);
-				this.dgvpayteacher.Rows.Add(tab);
+				SqlDataReader sdr=cmd.ExecuteReader();
+			
+				object[] tab=new object[11];
+				while(sdr.Read())
+				{
+					sdr.GetValues(tab);
+					this.dgvpayteacher.Rows.Add(tab);
+				}
+			}
+			catch
+			{
+				MessageBox.Show("خطا در جستجو");
 			}
 			cnn.Close();
 		}
@@ -257,13 +278,20 @@ namespace academy
 			cmd.Parameters.AddWithValue("@search", this.txt_search.Text);
 			cmd.Connection=cnn;
 			
-			SqlDataReader sdr=cmd.ExecuteReader();
-			
-			object[] tab=new object[11];
-			while(sdr.Read())
+			try
 			{
-				sdr.GetValues(tab);
-				this.dgvpayteacher.Rows.Add(tab);
+				SqlDataReader sdr=cmd.ExecuteReader();
+			
+				object[] tab=new object[11];
+				while(sdr.Read())
+				{
+					sdr.GetValues(tab);
+					this.dgvpayteacher.Rows.Add(tab);
+				}
+			}
+			catch
+			{
+				MessageBox.Show("خطا در جستجو");
 			}
 			cnn.Close();
 		}
@@ -308,9 +336,14 @@ namespace academy
 			
 			if(MessageBox.Show("آیا می خواهید این را ثبت کنید؟", "اخطار ثبت", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
 			{
-				cmd.ExecuteNonQuery();
-				MessageBox.Show("ثبت شد");
-				this.show();}
+				try
+				{
+					cmd.ExecuteNonQuery();
+					MessageBox.Show("ثبت شد");
+					this.show();}
+				catch
+				{MessageBox.Show("خطا در ثبت");}
+			}
 			
 			cnn.Close();
 		}
@@ -359,9 +392,14 @@ namespace academy
 			cmd.Parameters.AddWithValue("@id",txt_code.Text);
 			if (MessageBox.Show("آیا می خواهید این را پاک کنید؟", "اخطار حذف", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
 			{
-				cmd.ExecuteNonQuery();
-				MessageBox.Show("حذف شد");
-				this.show();}
+				try
+				{
+					cmd.ExecuteNonQuery();
+					MessageBox.Show("حذف شد");
+					this.show();}
+				catch
+				{MessageBox.Show("خطا در حذف");}
+			}
 			cnn.Close();
 		}
 		
@@ -411,17 +449,24 @@ namespace academy
 			
 			
 			
-			SqlDataReader sdr=cmd.ExecuteReader();
-			
-			if(sdr.Read())
+			try
 			{
-				txt_code.Text=sdr["id"].ToString();
-				txt_name.Text=sdr["name"].ToString();
-				txt_family.Text=sdr["family"].ToString();
-				txt_cmeli.Text=sdr["cmeli"].ToString();
-				txt_sex.Text=sdr["sex"].ToString();
-				txt_type.Text=sdr["type"].ToString();
+				SqlDataReader sdr=cmd.ExecuteReader();
+			
+				if(sdr.Read())
+				{
+					txt_code.Text=sdr["id"].ToString();
+					txt_name.Text=sdr["name"].ToString();
+					txt_family.Text=sdr["family"].ToString();
+					txt_cmeli.Text=sdr["cmeli"].ToString();
+					txt_sex.Text=sdr["sex"].ToString();
+					txt_type.Text=sdr["type"].ToString();
 				
+				}
+			}
+			catch
+			{
+				// A code that is not a number names no teacher.
 			}
 			cnn.Close();
 			

@@ -36,18 +36,26 @@ namespace academy
             con.Open();
             myCommand.CommandText = "select * from paymentfstudent where id= @value";
             // The value is sent as a string parameter, so matching a numeric or date column relies
-            // on the server converting it. Text it cannot convert makes ExecuteReader throw.
+            // on the server converting it. Text it cannot convert makes ExecuteReader throw, and the
+            // error is shown.
             myCommand.Parameters.AddWithValue("@value", txt_serach.Text);
             myCommand.Connection = con;
-            SqlDataReader read = myCommand.ExecuteReader();
-            // Eighteen slots, one per grid column. GetValues fills at most that many values, and
-            // Rows.Add places them by position, not by FieldName. The table's column order from
-            // select * must therefore match the grid's column order.
-            object[] a = new object[18];
-            while (read.Read())
+            try
             {
-                read.GetValues(a);
-                dgvpays.Rows.Add(a);
+                SqlDataReader read = myCommand.ExecuteReader();
+                // Eighteen slots, one per grid column. GetValues fills at most that many values, and
+                // Rows.Add places them by position, not by FieldName. The table's column order from
+                // select * must therefore match the grid's column order.
+                object[] a = new object[18];
+                while (read.Read())
+                {
+                    read.GetValues(a);
+                    dgvpays.Rows.Add(a);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             con.Close();
         }
@@ -168,12 +176,19 @@ namespace academy
             myCommand.CommandText = "select * from paymentfstudent where numberaghsat= @value";
             myCommand.Parameters.AddWithValue("@value", txt_serach.Text);
             myCommand.Connection = con;
-            SqlDataReader read = myCommand.ExecuteReader();
-            object[] a = new object[18];
-            while (read.Read())
+            try
             {
-                read.GetValues(a);
-                dgvpays.Rows.Add(a);
+                SqlDataReader read = myCommand.ExecuteReader();
+                object[] a = new object[18];
+                while (read.Read())
+                {
+                    read.GetValues(a);
+                    dgvpays.Rows.Add(a);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             con.Close();
         }
@@ -222,12 +237,19 @@ namespace academy
             myCommand.CommandText = "select * from paymentfstudent where amountcheck= @value";
             myCommand.Parameters.AddWithValue("@value", txt_serach.Text);
             myCommand.Connection = con;
-            SqlDataReader read = myCommand.ExecuteReader();
-            object[] a = new object[18];
-            while (read.Read())
+            try
             {
-                read.GetValues(a);
-                dgvpays.Rows.Add(a);
+                SqlDataReader read = myCommand.ExecuteReader();
+                object[] a = new object[18];
+                while (read.Read())
+                {
+                    read.GetValues(a);
+                    dgvpays.Rows.Add(a);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             con.Close();
         }
@@ -258,12 +280,19 @@ namespace academy
             myCommand.CommandText = "select * from paymentfstudent where amountpayment= @value";
             myCommand.Parameters.AddWithValue("@value", txt_serach.Text);
             myCommand.Connection = con;
-            SqlDataReader read = myCommand.ExecuteReader();
-            object[] a = new object[18];
-            while (read.Read())
+            try
             {
-                read.GetValues(a);
-                dgvpays.Rows.Add(a);
+                SqlDataReader read = myCommand.ExecuteReader();
+                object[] a = new object[18];
+                while (read.Read())
+                {
+                    read.GetValues(a);
+                    dgvpays.Rows.Add(a);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             con.Close();
         }
@@ -276,12 +305,19 @@ namespace academy
             myCommand.CommandText = "select * from paymentfstudent where amountpayable= @value";
             myCommand.Parameters.AddWithValue("@value", txt_serach.Text);
             myCommand.Connection = con;
-            SqlDataReader read = myCommand.ExecuteReader();
-            object[] a = new object[18];
-            while (read.Read())
+            try
             {
-                read.GetValues(a);
-                dgvpays.Rows.Add(a);
+                SqlDataReader read = myCommand.ExecuteReader();
+                object[] a = new object[18];
+                while (read.Read())
+                {
+                    read.GetValues(a);
+                    dgvpays.Rows.Add(a);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             con.Close();
         }
@@ -349,12 +385,19 @@ namespace academy
             myCommand.CommandText = "select * from paymentfstudent where debt= @value";
             myCommand.Parameters.AddWithValue("@value", txt_serach.Text);
             myCommand.Connection = con;
-            SqlDataReader read = myCommand.ExecuteReader();
-            object[] a = new object[18];
-            while (read.Read())
+            try
             {
-                read.GetValues(a);
-                dgvpays.Rows.Add(a);
+                SqlDataReader read = myCommand.ExecuteReader();
+                object[] a = new object[18];
+                while (read.Read())
+                {
+                    read.GetValues(a);
+                    dgvpays.Rows.Add(a);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             con.Close();
         }
@@ -419,11 +462,17 @@ namespace academy
             // table unchanged, but btn_add_Click still reloads and clears the form afterwards.
             if (MessageBox.Show("آیا می خواهید این را ثبت کنید؟", "اخطار ثبت", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                // A failing insert, such as text a column cannot take, throws from here out
-                // through btn_add_Click.
-                cmd.ExecuteNonQuery();
-                MessageBox.Show("ثبت شد");
-                show();
+                // A failing insert, such as text a column cannot take, shows the error message.
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                    MessageBox.Show("ثبت شد");
+                    show();
+                }
+                catch
+                {
+                    MessageBox.Show("خطا در ثبت");
+                }
             }
             con.Close();
         }
@@ -485,9 +534,16 @@ namespace academy
             cmd.Parameters.AddWithValue("@id", txt_code.Text);
             if (MessageBox.Show("آیا می خواهید این را پاک کنید؟", "اخطار حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                cmd.ExecuteNonQuery();
-                MessageBox.Show("حذف شد");
-                show();
+                try
+                {
+                    cmd.ExecuteNonQuery();
+                    MessageBox.Show("حذف شد");
+                    show();
+                }
+                catch
+                {
+                    MessageBox.Show("خطا در حذف");
+                }
             }
             con.Close();
         }
@@ -542,13 +598,20 @@ namespace academy
             cmd.CommandText = "select * from fstudent where id=@id";
             cmd.Parameters.AddWithValue("@id", txt_code.Text);
             cmd.Connection = conu;
-            SqlDataReader read = cmd.ExecuteReader();
-            if (read.Read())
+            try
             {
-                txt_code.Text = read["id"].ToString();
-                txt_name.Text = read["name"].ToString();
-                txt_family.Text = read["family"].ToString();
-                txt_cmeli.Text = read["cmeli"].ToString();
+                SqlDataReader read = cmd.ExecuteReader();
+                if (read.Read())
+                {
+                    txt_code.Text = read["id"].ToString();
+                    txt_name.Text = read["name"].ToString();
+                    txt_family.Text = read["family"].ToString();
+                    txt_cmeli.Text = read["cmeli"].ToString();
+                }
+            }
+            catch
+            {
+                // A code that is not a number names no student.
             }
             conu.Close();
             // The grid is reloaded in full, which drops any search results shown.
@@ -651,8 +714,8 @@ namespace academy
         }
 
         /// <summary>
-        /// Reloads and clears the form once add() returns, whether or not the user confirmed. If
-        /// add() throws, neither step runs.
+        /// Reloads and clears the form once add() returns, whether or not the user confirmed and
+        /// whether or not the insert succeeded.
         /// </summary>
         private void btn_add_Click(object sender, EventArgs e)
         {

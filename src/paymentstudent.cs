@@ -30,7 +30,7 @@ namespace academy
         /// <summary>
         /// Lists payments whose id equals the search text exactly. The parameter is sent as text,
         /// so the server converts it for a non-text column and raises an error on text it cannot
-        /// convert.
+        /// convert, which is shown as a message.
         /// </summary>
         public void search_code()
         {
@@ -47,21 +47,28 @@ namespace academy
 
             objcommand.Connection = objconnection;
 
-            SqlDataReader reader = objcommand.ExecuteReader();
-
-            object[] o = new object[18];
-
-            while (reader.Read())
+            try
             {
+                SqlDataReader reader = objcommand.ExecuteReader();
 
-                // GetValues copies fields into the array in the table's column order, and Rows.Add
-                // fills grid cells by position. The table's column order must therefore match the
-                // grid's column order. With more than 18 columns the extras are dropped; with
-                // fewer, the last cells stay null.
-                reader.GetValues(o);
+                object[] o = new object[18];
 
-                dgvpays.Rows.Add(o);
+                while (reader.Read())
+                {
 
+                    // GetValues copies fields into the array in the table's column order, and Rows.Add
+                    // fills grid cells by position. The table's column order must therefore match the
+                    // grid's column order. With more than 18 columns the extras are dropped; with
+                    // fewer, the last cells stay null.
+                    reader.GetValues(o);
+
+                    dgvpays.Rows.Add(o);
+
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             objconnection.Close();
         }
@@ -265,17 +272,24 @@ namespace academy
 
             objcommand.Connection = objconnection;
 
-            SqlDataReader reader = objcommand.ExecuteReader();
-
-            object[] o = new object[18];
-
-            while (reader.Read())
+            try
             {
+                SqlDataReader reader = objcommand.ExecuteReader();
 
-                reader.GetValues(o);
+                object[] o = new object[18];
 
-                dgvpays.Rows.Add(o);
+                while (reader.Read())
+                {
 
+                    reader.GetValues(o);
+
+                    dgvpays.Rows.Add(o);
+
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             objconnection.Close();
         }
@@ -360,17 +374,24 @@ namespace academy
 
             objcommand.Connection = objconnection;
 
-            SqlDataReader reader = objcommand.ExecuteReader();
-
-            object[] o = new object[18];
-
-            while (reader.Read())
+            try
             {
+                SqlDataReader reader = objcommand.ExecuteReader();
 
-                reader.GetValues(o);
+                object[] o = new object[18];
 
-                dgvpays.Rows.Add(o);
+                while (reader.Read())
+                {
 
+                    reader.GetValues(o);
+
+                    dgvpays.Rows.Add(o);
+
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             objconnection.Close();
         }
@@ -423,17 +444,24 @@ namespace academy
 
             objcommand.Connection = objconnection;
 
-            SqlDataReader reader = objcommand.ExecuteReader();
-
-            object[] o = new object[18];
-
-            while (reader.Read())
+            try
             {
+                SqlDataReader reader = objcommand.ExecuteReader();
 
-                reader.GetValues(o);
+                object[] o = new object[18];
 
-                dgvpays.Rows.Add(o);
+                while (reader.Read())
+                {
 
+                    reader.GetValues(o);
+
+                    dgvpays.Rows.Add(o);
+
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             objconnection.Close();
         }
@@ -458,17 +486,24 @@ namespace academy
 
             objcommand.Connection = objconnection;
 
-            SqlDataReader reader = objcommand.ExecuteReader();
-
-            object[] o = new object[18];
-
-            while (reader.Read())
+            try
             {
+                SqlDataReader reader = objcommand.ExecuteReader();
 
-                reader.GetValues(o);
+                object[] o = new object[18];
 
-                dgvpays.Rows.Add(o);
+                while (reader.Read())
+                {
 
+                    reader.GetValues(o);
+
+                    dgvpays.Rows.Add(o);
+
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             objconnection.Close();
         }
@@ -579,17 +614,24 @@ namespace academy
 
             objcommand.Connection = objconnection;
 
-            SqlDataReader reader = objcommand.ExecuteReader();
-
-            object[] o = new object[18];
-
-            while (reader.Read())
+            try
             {
+                SqlDataReader reader = objcommand.ExecuteReader();
 
-                reader.GetValues(o);
+                object[] o = new object[18];
 
-                dgvpays.Rows.Add(o);
+                while (reader.Read())
+                {
 
+                    reader.GetValues(o);
+
+                    dgvpays.Rows.Add(o);
+
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             objconnection.Close();
         }
@@ -664,9 +706,16 @@ namespace academy
             // On No nothing is written, but the caller still reloads the grid and clears the form.
             if (MessageBox.Show("آیا می خواهید این را ثبت کنید؟", "اخطار ثبت", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                objcommand.ExecuteNonQuery();
-                MessageBox.Show("ثبت شد");
-                show();
+                try
+                {
+                    objcommand.ExecuteNonQuery();
+                    MessageBox.Show("ثبت شد");
+                    show();
+                }
+                catch
+                {
+                    MessageBox.Show("خطا در ثبت");
+                }
             }
             objconnection.Close();
 
@@ -709,9 +758,16 @@ namespace academy
             objcommand.Parameters.AddWithValue("@id", txt_code.Text);
             if (MessageBox.Show("آیا می خواهید این را پاک کنید؟", "اخطار حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                objcommand.ExecuteNonQuery();
-                MessageBox.Show("حذف شد");
-                show();
+                try
+                {
+                    objcommand.ExecuteNonQuery();
+                    MessageBox.Show("حذف شد");
+                    show();
+                }
+                catch
+                {
+                    MessageBox.Show("خطا در حذف");
+                }
             }
             objconnection.Close();
         }
@@ -794,14 +850,21 @@ namespace academy
 
             objcommand.Connection = objconnection;
 
-            SqlDataReader reader = objcommand.ExecuteReader();
+            try
+            {
+                SqlDataReader reader = objcommand.ExecuteReader();
 
-            if (reader.Read())
-           { 
-                txt_code.Text = reader["id"].ToString();
-                txt_name.Text = reader["name"].ToString();
-                txt_family.Text = reader["family"].ToString();
-                txt_cmeli.Text = reader["cmeli"].ToString();
+                if (reader.Read())
+               { 
+                    txt_code.Text = reader["id"].ToString();
+                    txt_name.Text = reader["name"].ToString();
+                    txt_family.Text = reader["family"].ToString();
+                    txt_cmeli.Text = reader["cmeli"].ToString();
+                }
+            }
+            catch
+            {
+                // A code that is not a number names no student.
             }
             objconnection.Close();
 

@@ -29,14 +29,21 @@ namespace academy
             // string parameter.
             command.Parameters.AddWithValue("@value", txt_serach.Text);
             command.Connection = Conn_sql;
-            SqlDataReader dr = command.ExecuteReader();
-            // GetValues fills only as many columns as the array holds. The first three are taken
-            // in id, namedars, price order, which matches the grid's column order.
-            Object[] li = new Object[3];
-            while (dr.Read())
+            try
             {
-                dr.GetValues(li);
-                dgvpricedore.Rows.Add(li);
+                SqlDataReader dr = command.ExecuteReader();
+                // GetValues fills only as many columns as the array holds. The first three are taken
+                // in id, namedars, price order, which matches the grid's column order.
+                Object[] li = new Object[3];
+                while (dr.Read())
+                {
+                    dr.GetValues(li);
+                    dgvpricedore.Rows.Add(li);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             Conn_sql.Close();
         }
@@ -67,12 +74,19 @@ namespace academy
             command.CommandText = "select * from priceclass where price= @value";
             command.Parameters.AddWithValue("@value", txt_serach.Text);
             command.Connection = Conn_sql;
-            SqlDataReader dr = command.ExecuteReader();
-            Object[] li = new Object[3];
-            while (dr.Read())
+            try
             {
-                dr.GetValues(li);
-                dgvpricedore.Rows.Add(li);
+                SqlDataReader dr = command.ExecuteReader();
+                Object[] li = new Object[3];
+                while (dr.Read())
+                {
+                    dr.GetValues(li);
+                    dgvpricedore.Rows.Add(li);
+                }
+            }
+            catch
+            {
+                MessageBox.Show("خطا در جستجو");
             }
             Conn_sql.Close();
         }
@@ -99,9 +113,17 @@ namespace academy
                                 "اخطار ثبت",
                                 MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                command.ExecuteNonQuery();
-                MessageBox.Show("ثبت شد");
-                show();
+                // A failed insert shows the error message and leaves the grid unchanged.
+                try
+                {
+                    command.ExecuteNonQuery();
+                    MessageBox.Show("ثبت شد");
+                    show();
+                }
+                catch
+                {
+                    MessageBox.Show("خطا در ثبت");
+                }
 
             }
             
@@ -153,9 +175,16 @@ namespace academy
                                 "اخطار حذف",
                                 MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                objCommandSql.ExecuteNonQuery();
-                MessageBox.Show("حذف شد");
-                show();
+                try
+                {
+                    objCommandSql.ExecuteNonQuery();
+                    MessageBox.Show("حذف شد");
+                    show();
+                }
+                catch
+                {
+                    MessageBox.Show("خطا در حذف");
+                }
 
             }
             objConnectionSql.Close();

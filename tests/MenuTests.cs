@@ -71,8 +71,9 @@ namespace academy.Tests
         }
 
         /// <summary>On five forms the user types text that is not a number into a number field,
-        /// which the server can't convert; fshahriyeh fills its number fields itself, so there the
-        /// edit meets a renamed column.</summary>
+        /// which the server can't convert, for an edit and an add, then into the code for a delete;
+        /// fshahriyeh fills its number fields itself, so there each statement meets a renamed
+        /// column.</summary>
         [Theory]
         [InlineData("pricekelas", "btn_edit", "priceclass", "dgvpricedore", 3, "txt_pricedore")]
         [InlineData("mastersalary", "btn_medit", "salaryteacher", "dgvpayteacher", 11, "txt_paymentamount")]
@@ -80,7 +81,7 @@ namespace academy.Tests
         [InlineData("paymentstudent", "btn_edit", "paymentstudent", "dgvpays", 18, "txt_amountpayable")]
         [InlineData("paymentfstudent", "btn_edit", "paymentfstudent", "dgvpays", 18, "txt_amountpayable")]
         [InlineData("fshahriyeh", "btn_edit", "fshahriyeh", "dgvfshahriyeh", 7, null)]
-        public void AFailedEditShowsTheErrorAndGoesOn(string name, string edit, string table, string gridName, int columns, string numberField)
+        public void AFailedEditAddOrDeleteShowsTheErrorAndGoesOn(string name, string edit, string table, string gridName, int columns, string numberField)
         {
             string[] row = Enumerable.Range(1, columns).Select(i => i.ToString()).ToArray();
             Ui.Table(table, row);
@@ -99,6 +100,12 @@ namespace academy.Tests
                 Assert.Equal(new[] { "آیا می خواهید این را ویرایش کنید؟", "خطا در ویرایش" }, Ui.Answer(() => Ui.Click(form, edit), DialogResult.Yes));
                 Assert.True(form.Visible);
                 Assert.Equal("", Ui.Text(form, "txt_code"));
+                if (numberField != null)
+                    Ui.Type(form, numberField, "25x");
+                Assert.Equal(new[] { "آیا می خواهید این را ثبت کنید؟", "خطا در ثبت" }, Ui.Answer(() => Ui.Click(form, edit.Replace("edit", "add")), DialogResult.Yes));
+                Ui.Type(form, "txt_code", "25x");
+                Assert.Equal(new[] { "آیا می خواهید این را پاک کنید؟", "خطا در حذف" }, Ui.Answer(() => Ui.Click(form, edit.Replace("edit", "delete")), DialogResult.Yes));
+                Assert.True(form.Visible);
                 Assert.Equal(new[] { row }, Ui.Rows(grid));
             }
             finally

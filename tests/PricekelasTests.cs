@@ -87,6 +87,15 @@ namespace academy.Tests
             Assert.Empty(Ui.Rows(grid));
         }
 
+        [Theory]
+        [InlineData("کد")]
+        [InlineData("هزینه دوره")]
+        public void SearchingANumberFieldForTextShowsTheError(string field)
+        {
+            Assert.Equal(new[] { "خطا در جستجو" }, Ui.Answer(() => Ui.Search(form, "btn_searchs", field, "abc")));
+            Assert.Empty(Ui.Rows(grid));
+        }
+
         [Fact]
         public void ClickingARowFillsCodeCourseAndPrice()
         {

@@ -105,7 +105,8 @@ namespace academy.Tests
 
         /// <summary>
         /// Searches by each field of cmbsearch in turn with the second row's value in the field's
-        /// column: only that row shows. Then All shows both rows again.
+        /// column: only that row shows. A code that is not a number shows the search error. Then
+        /// All shows both rows again.
         /// </summary>
         public static void SearchEachField(object form, string search, string all, RadGridView grid, string[] first, string[] second)
         {
@@ -116,6 +117,8 @@ namespace academy.Tests
                 Search(form, search, items[i].ToString(), second[i]);
                 Assert.Equal(new[] { second }, Rows(grid));
             }
+            Assert.Equal(new[] { "خطا در جستجو" }, Answer(() => Search(form, search, items[0].ToString(), "x")));
+            Assert.Empty(Rows(grid));
             Click(form, all);
             Assert.Equal(new[] { first, second }, Rows(grid));
         }
