@@ -30,6 +30,9 @@ namespace academy
         private CommandBarRowElement commandBarRowElement2;
         private CommandBarStripElement commandBarStripElement1;
         private DataSet ds = new DataSet();
+        // The cells of the row clicked last. A student's bills share the student's id, so edit
+        // and delete match the other columns with these too, and change that row alone.
+        private object[] selected = new object[7];
         private RadGridView dgvfshahriyeh;
         private GroupPanel groupPanel1;
         private PictureBox pictureBox1;
@@ -195,10 +198,14 @@ namespace academy
         {
             SqlConnection connection = new SqlConnection("server=(local);database=school;integrated security=true");
             connection.Open();
-            string query = "delete from fshahriyeh where id=@id";
+            string query = "delete from fshahriyeh where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and namedars=@old4 and price=@old5 and datesodor=@old6";
             SqlCommand command = new SqlCommand(query, connection);
-            // Every row with this id is removed, not just the one clicked in the grid.
+            // The row clicked in the grid is removed, when its id equals the code box.
             command.Parameters.AddWithValue("@id", this.txt_code.Text);
+            for (int i = 1; i < 7; i++)
+            {
+                command.Parameters.AddWithValue("@old" + i, this.selected[i] ?? DBNull.Value);
+            }
             if (MessageBox.Show("آیا می خواهید این را پاک کنید؟", "اخطار حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 try
@@ -221,6 +228,10 @@ namespace academy
             // the database and reloads the grid, which moves CurrentRow to the first row, so the
             // clicked row is held first.
             var row = this.dgvfshahriyeh.CurrentRow;
+            for (int i = 0; i < 7; i++)
+            {
+                this.selected[i] = row.Cells[i].Value;
+            }
             this.txt_code.Text = row.Cells[0].Value.ToString();
             this.txt_name.Text = row.Cells[1].Value.ToString();
             this.txt_family.Text = row.Cells[2].Value.ToString();
@@ -246,8 +257,8 @@ namespace academy
             SqlConnection connection = new SqlConnection("server=(local);database=school;integrated security=true");
             connection.Open();
             // Because @id is both the new value and the filter, this never changes a record's id.
-            // The code box only picks which record gets updated.
-            string query = "update fshahriyeh set id =@id,name=@name,family=@family,cmeli=@cmeli,namedars=@namedars,price=@price,datesodor=@datesodor where id=@id";
+            // The code box and the clicked row pick which record gets updated.
+            string query = "update fshahriyeh set id =@id,name=@name,family=@family,cmeli=@cmeli,namedars=@namedars,price=@price,datesodor=@datesodor where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and namedars=@old4 and price=@old5 and datesodor=@old6";
             SqlCommand command = new SqlCommand(query, connection);
             command.Parameters.AddWithValue("@id", this.txt_code.Text);
             command.Parameters.AddWithValue("@name", this.txt_name.Text);
@@ -256,6 +267,10 @@ namespace academy
             command.Parameters.AddWithValue("@namedars", this.cmb_namedore.Text);
             command.Parameters.AddWithValue("@price", this.txt_price.Text);
             command.Parameters.AddWithValue("@datesodor", this.txt_datesodor.Text);
+            for (int i = 1; i < 7; i++)
+            {
+                command.Parameters.AddWithValue("@old" + i, this.selected[i] ?? DBNull.Value);
+            }
             if (MessageBox.Show("آیا می خواهید این را ویرایش کنید؟", "اخطار ویرایش", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 // Only the update is guarded. A failure opening the connection is not caught here.

@@ -19,6 +19,9 @@ namespace academy
         SqlConnection objconnection = new SqlConnection("server=(local);database=school;integrated security=true");
         SqlCommand objcommand = new SqlCommand();
         DataSet ds = new DataSet();
+        // The cells of the row clicked last. A student's payments share the student's id, so
+        // edit and delete match the other columns with these too, and change that row alone.
+        object[] selected = new object[18];
         public paymentfstudent()
         {   
             InitializeComponent();
@@ -477,15 +480,15 @@ namespace academy
             con.Close();
         }
         /// <summary>
-        /// Updates the rows whose id equals txt_code. id is both the key in the WHERE clause and a
-        /// SET target with the same value, so the code box decides which rows change. Every row
-        /// sharing that id receives identical values.
+        /// Updates the clicked row, found by its other values, when its id equals txt_code. id is
+        /// both the key in the WHERE clause and a SET target with the same value, so the code box
+        /// must still hold the row's code.
         /// </summary>
         void edit()
         {
             SqlConnection con = new SqlConnection("server=(local);database=school;integrated security=true");
             con.Open();
-            String str = "update paymentfstudent set id =@id,name=@name,family=@family,cmeli=@cmeli,typepay=@typepay,typecash=@typecash,typeaghsat=@typeaghsat,numberaghsat=@numberaghsat,numbercheck=@numbercheck,datecheck=@datecheck,amountcheck=@amountcheck,statuscheck=@statuscheck,namedars=@namedars,amountpayment=@amountpayment,amountpayable=@amountpayable,datepayment=@datepayment,trackingcode=@trackingcode,debt=@debt where id=@id";
+            String str = "update paymentfstudent set id =@id,name=@name,family=@family,cmeli=@cmeli,typepay=@typepay,typecash=@typecash,typeaghsat=@typeaghsat,numberaghsat=@numberaghsat,numbercheck=@numbercheck,datecheck=@datecheck,amountcheck=@amountcheck,statuscheck=@statuscheck,namedars=@namedars,amountpayment=@amountpayment,amountpayable=@amountpayable,datepayment=@datepayment,trackingcode=@trackingcode,debt=@debt where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and typepay=@old4 and typecash=@old5 and typeaghsat=@old6 and numberaghsat=@old7 and numbercheck=@old8 and datecheck=@old9 and amountcheck=@old10 and statuscheck=@old11 and namedars=@old12 and amountpayment=@old13 and datepayment=@old14 and trackingcode=@old15 and amountpayable=@old16 and debt=@old17";
             SqlCommand cmd = new SqlCommand(str, con);
             cmd.Parameters.AddWithValue("@id", txt_code.Text);
             cmd.Parameters.AddWithValue("@name", txt_name.Text);
@@ -505,6 +508,10 @@ namespace academy
             cmd.Parameters.AddWithValue("@datepayment", txt_datepayment.Text);
             cmd.Parameters.AddWithValue("@trackingcode", txt_trackingcode.Text);
             cmd.Parameters.AddWithValue("@debt", txt_debt.Text);
+            for (int i = 1; i < 18; i++)
+            {
+                cmd.Parameters.AddWithValue("@old" + i, selected[i] ?? DBNull.Value);
+            }
             if (MessageBox.Show("آیا می خواهید این را ویرایش کنید؟", "اخطار ویرایش", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 try
@@ -528,10 +535,14 @@ namespace academy
         {
             SqlConnection con = new SqlConnection("server=(local);database=school;integrated security=true");
             con.Open();
-            // Removes every row whose id equals txt_code, not only the row clicked in the grid.
-            String str = "delete from paymentfstudent where id=@id";
+            // Removes the row clicked in the grid, when its id equals txt_code.
+            String str = "delete from paymentfstudent where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and typepay=@old4 and typecash=@old5 and typeaghsat=@old6 and numberaghsat=@old7 and numbercheck=@old8 and datecheck=@old9 and amountcheck=@old10 and statuscheck=@old11 and namedars=@old12 and amountpayment=@old13 and datepayment=@old14 and trackingcode=@old15 and amountpayable=@old16 and debt=@old17";
             SqlCommand cmd = new SqlCommand(str, con);
             cmd.Parameters.AddWithValue("@id", txt_code.Text);
+            for (int i = 1; i < 18; i++)
+            {
+                cmd.Parameters.AddWithValue("@old" + i, selected[i] ?? DBNull.Value);
+            }
             if (MessageBox.Show("آیا می خواهید این را پاک کنید؟", "اخطار حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 try
@@ -777,6 +788,10 @@ namespace academy
             // handler refills name, family and cmeli from fstudent and rebuilds the grid through
             // show(), which moves CurrentRow to the first row, so the clicked row is held first.
             var row = dgvpays.CurrentRow;
+            for (int i = 0; i < 18; i++)
+            {
+                selected[i] = row.Cells[i].Value;
+            }
             txt_code.Text = row.Cells[0].Value.ToString();
             txt_name.Text = row.Cells[1].Value.ToString();
             txt_family.Text = row.Cells[2].Value.ToString();

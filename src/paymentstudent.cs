@@ -21,6 +21,12 @@ namespace academy
         SqlCommand objcommand = new SqlCommand();
 
         DataSet ds = new DataSet();
+
+        /// <summary>
+        /// The cells of the row clicked last. A student's payments share the student's id, so
+        /// edit and delete match the other columns with these too, and change that row alone.
+        /// </summary>
+        object[] selected = new object[18];
     
         public paymentstudent()
         {
@@ -724,12 +730,15 @@ namespace academy
         {
             SqlConnection objconnection = new SqlConnection("server=(local);database=school;integrated security=true");
             objconnection.Open();
-            // id is both written and used as the key, so the row edited is the one whose id equals
-            // the code box. A record's id cannot be changed here, and every row with that id
-            // receives the same values.
-            string bsql = "update paymentstudent set id =@id,name=@name,family=@family,cmeli=@cmeli ,typepay=@typepay,typecash=@typecash ,typeaghsat=@typeaghsat ,numberaghsat=@numberaghsat ,numbercheck=@numbercheck ,datecheck=@datecheck ,amountcheck=@amountcheck ,statuscheck=@statuscheck ,namedars=@namedars ,amountpayment=@amountpayment ,amountpayable=@amountpayable ,datepayment=@datepayment ,trackingcode=@trackingcode ,debt=@debt where id=@id";
+            // id is both written and used as the key, so the row edited is the clicked one when its
+            // id equals the code box. A record's id cannot be changed here.
+            string bsql = "update paymentstudent set id =@id,name=@name,family=@family,cmeli=@cmeli ,typepay=@typepay,typecash=@typecash ,typeaghsat=@typeaghsat ,numberaghsat=@numberaghsat ,numbercheck=@numbercheck ,datecheck=@datecheck ,amountcheck=@amountcheck ,statuscheck=@statuscheck ,namedars=@namedars ,amountpayment=@amountpayment ,amountpayable=@amountpayable ,datepayment=@datepayment ,trackingcode=@trackingcode ,debt=@debt where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and typepay=@old4 and typecash=@old5 and typeaghsat=@old6 and numberaghsat=@old7 and numbercheck=@old8 and datecheck=@old9 and amountcheck=@old10 and statuscheck=@old11 and namedars=@old12 and amountpayment=@old13 and datepayment=@old14 and trackingcode=@old15 and amountpayable=@old16 and debt=@old17";
             SqlCommand objcommand = new SqlCommand(bsql, objconnection);
             fill_parameters(objcommand);
+            for (int i = 1; i < 18; i++)
+            {
+                objcommand.Parameters.AddWithValue("@old" + i, selected[i] ?? DBNull.Value);
+            }
             if (MessageBox.Show("آیا می خواهید این را ویرایش کنید؟", "اخطار ویرایش", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 // A failed update is reported as a message instead of being thrown.
@@ -752,10 +761,14 @@ namespace academy
         {
             SqlConnection objconnection = new SqlConnection("server=(local);database=school;integrated security=true");
             objconnection.Open();
-            // Deletes every row with this id, not just the one clicked.
-            string bsql = "delete from paymentstudent where id=@id";
+            // Deletes the row clicked, when its id equals the code box.
+            string bsql = "delete from paymentstudent where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and typepay=@old4 and typecash=@old5 and typeaghsat=@old6 and numberaghsat=@old7 and numbercheck=@old8 and datecheck=@old9 and amountcheck=@old10 and statuscheck=@old11 and namedars=@old12 and amountpayment=@old13 and datepayment=@old14 and trackingcode=@old15 and amountpayable=@old16 and debt=@old17";
             SqlCommand objcommand = new SqlCommand(bsql, objconnection);
             objcommand.Parameters.AddWithValue("@id", txt_code.Text);
+            for (int i = 1; i < 18; i++)
+            {
+                objcommand.Parameters.AddWithValue("@old" + i, selected[i] ?? DBNull.Value);
+            }
             if (MessageBox.Show("آیا می خواهید این را پاک کنید؟", "اخطار حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 try
@@ -1033,6 +1046,10 @@ namespace academy
             // CurrentRow to the first row, so the clicked row is held first. The name, family
             // and cmeli assigned next replace what that lookup wrote.
             var row = dgvpays.CurrentRow;
+            for (int i = 0; i < 18; i++)
+            {
+                selected[i] = row.Cells[i].Value;
+            }
             txt_code.Text = row.Cells[0].Value.ToString();
             txt_name.Text = row.Cells[1].Value.ToString();
             txt_family.Text = row.Cells[2].Value.ToString();

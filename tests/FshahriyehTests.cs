@@ -11,6 +11,7 @@ namespace academy.Tests
     {
         private static readonly string[] Fields = { "txt_code", "txt_name", "txt_family", "txt_cmeli", "cmb_namedore", "txt_price", "txt_datesodor" };
         private static readonly string[] RowA = { "5", "نازنین", "حسینی", "0033333333", "ریاضی", "1000000", "1402/05/01" };
+        private static readonly string[] RowC = { "5", "نازنین", "حسینی", "0033333333", "فیزیک", "600000", "1402/04/01" };
         private static readonly string[] RowB = { "6", "زهرا", "موسوی", "0044444444", "فیزیک", "600000", "1402/06/01" };
 
         private fshahriyeh form;
@@ -47,23 +48,23 @@ namespace academy.Tests
         [Fact]
         public void RecordsAddsEditsAndDeletesABill()
         {
-            Open();
+            Open(RowC);
             Ui.Type(form, "txt_code", "5");
             Ui.Set(form, "cmb_namedore", "فیزیک");
             Ui.Set(form, "cmb_namedore", "ریاضی");
             Ui.Type(form, "txt_datesodor", "1402/05/01");
             Assert.Equal(new[] { "آیا می خواهید این را ثبت کنید؟", "ثبت شد" }, Ui.Answer(() => Ui.Click(form, "btn_add"), DialogResult.Yes));
-            Assert.Equal(new[] { RowA }, Ui.Rows(grid));
+            Assert.Equal(new[] { RowC, RowA }, Ui.Rows(grid));
             Assert.Equal(new[] { "", "" }, new[] { Ui.Text(form, "txt_code"), Ui.Text(form, "txt_datesodor") });
 
-            Ui.ClickRow(grid, 0);
+            Ui.ClickRow(grid, 1);
             Ui.Type(form, "txt_datesodor", "1402/09/09");
             Ui.Answer(() => Ui.Click(form, "btn_edit"), DialogResult.Yes);
-            Assert.Equal("1402/09/09", Ui.Rows(grid)[0][6]);
+            Assert.Equal(new[] { RowC, RowA.Take(6).Concat(new[] { "1402/09/09" }).ToArray() }, Ui.Rows(grid));
 
-            Ui.ClickRow(grid, 0);
+            Ui.ClickRow(grid, 1);
             Ui.Answer(() => Ui.Click(form, "btn_delete"), DialogResult.Yes);
-            Assert.Empty(Ui.Rows(grid));
+            Assert.Equal(new[] { RowC }, Ui.Rows(grid));
         }
 
         [Fact]

@@ -12,6 +12,7 @@ namespace academy.Tests
         private static readonly string[] Fields = { "txt_code", "txt_name", "txt_family", "txt_cmeli", "cmb_typepay", "cmb_typecash", "cmb_typeaghsat", "txt_numberaghsat", "txt_numbercheck", "txt_datecheck", "txt_amountcheck", "cmb_statuscheck", "cmb_namedore", "txt_amountpayment", "txt_datepayment", "txt_trackingcode", "txt_amountpayable", "txt_debt" };
         private static readonly string[] Instalments = { "txt_numberaghsat", "txt_numbercheck", "txt_datecheck", "txt_amountcheck", "cmb_typeaghsat", "cmb_statuscheck" };
         private static readonly string[] RowA = { "7", "رضا", "احمدی", "0011111111", "اقساطی", "فیش بانکی", "چک", "3", "556677", "1402/07/01", "333333", "پاس نشده", "ریاضی", "1000000", "1402/05/01", "123456", "333333", "666667" };
+        private static readonly string[] RowC = { "7", "رضا", "احمدی", "0011111111", "نقدی", "کارت به کارت", "", "0", "", "", "0", "", "فیزیک", "600000", "1402/04/01", "777", "600000", "0" };
         private static readonly string[] RowB = { "8", "سارا", "محمدی", "0022222222", "نقدی", "کارت به کارت", "سفته", "2", "889900", "1402/08/01", "300000", "پاس شده", "فیزیک", "600000", "1402/06/01", "654321", "600000", "0" };
 
         private Form form;
@@ -94,7 +95,7 @@ namespace academy.Tests
         [InlineData("paymentfstudent")]
         public void RecordsAddsEditsAndDeletesAPayment(string name)
         {
-            Open(name);
+            Open(name, RowC);
             Ui.Type(form, "txt_code", "7");
             Ui.Set(form, "cmb_namedore", "ریاضی");
             Ui.Set(form, "cmb_typepay", "اقساطی");
@@ -108,17 +109,17 @@ namespace academy.Tests
             Ui.Type(form, "txt_datepayment", "1402/05/01");
             Ui.Type(form, "txt_trackingcode", "123456");
             Assert.Equal(new[] { "آیا می خواهید این را ثبت کنید؟", "ثبت شد" }, Ui.Answer(() => Ui.Click(form, "btn_add"), DialogResult.Yes));
-            Assert.Equal(string.Join("|", RowA), string.Join("|", Ui.Rows(grid).Single()));
+            Assert.Equal(new[] { string.Join("|", RowC), string.Join("|", RowA) }, Ui.Rows(grid).Select(r => string.Join("|", r)));
             Assert.All(Texts(Fields), f => Assert.Equal("", f));
 
-            Ui.ClickRow(grid, 0);
+            Ui.ClickRow(grid, 1);
             Ui.Type(form, "txt_trackingcode", "999");
             Ui.Answer(() => Ui.Click(form, "btn_edit"), DialogResult.Yes);
-            Assert.Equal(RowA.Take(15).Concat(new[] { "999", "333333", "666667" }), Ui.Rows(grid)[0]);
+            Assert.Equal(new[] { RowC, RowA.Take(15).Concat(new[] { "999", "333333", "666667" }).ToArray() }, Ui.Rows(grid));
 
-            Ui.ClickRow(grid, 0);
+            Ui.ClickRow(grid, 1);
             Ui.Answer(() => Ui.Click(form, "btn_delete"), DialogResult.Yes);
-            Assert.Empty(Ui.Rows(grid));
+            Assert.Equal(new[] { RowC }, Ui.Rows(grid));
         }
 
         [Theory]
