@@ -938,12 +938,15 @@ namespace academy
             command.CommandText = "select * from fstudent where id=@id";
             command.Parameters.AddWithValue("@id", this.txt_code.Text);
             command.Connection = connection;
+            // With no match, name, family and national code stay empty, so a code that isn't found
+            // is not saved alongside the last student's details.
+            this.txt_name.Clear();
+            this.txt_family.Clear();
+            this.txt_cmeli.Clear();
             try
             {
                 SqlDataReader reader = command.ExecuteReader();
-                // Only the first matching fstudent row is used. With no match, name, family and
-                // national code keep whatever they already showed, so a code that isn't found can
-                // still be saved alongside the last student's details.
+                // Only the first matching fstudent row is used.
                 if (reader.Read())
                 {
                     // Writing back into txt_code from inside its own TextChanged handler re-enters

@@ -407,7 +407,7 @@ namespace academy
 
         /// <summary>
         /// Runs on every keystroke and whenever code sets txt_code, including clear() and grid
-        /// clicks. If no employee has the typed code, the fields keep their old text.
+        /// clicks. If no employee has the typed code, the employee fields are left empty.
         /// </summary>
         private void txt_code_TextChanged(object sender, EventArgs e)
         {
@@ -420,6 +420,11 @@ namespace academy
             sqlcom.CommandText = "select * from karmand where id=@id";
             sqlcom.Parameters.AddWithValue("@id", txt_code.Text);
             sqlcom.Connection = sqlcon;
+            txt_name.Clear();
+            txt_family.Clear();
+            txt_cmeli.Clear();
+            txt_sex.Clear();
+            txt_jobname.Clear();
             try
             {
                 SqlDataReader read = sqlcom.ExecuteReader();

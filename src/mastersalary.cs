@@ -430,7 +430,7 @@ namespace academy
 		}
 		/// <summary>
 		/// Runs on every keystroke in txt_code. Only the identity fields (code through type) come
-		/// from the teacher table. If no teacher matches, those fields keep their previous text.
+		/// from the teacher table. If no teacher matches, those fields are left empty.
 		/// </summary>
 		void Txt_codeTextChanged(object sender, EventArgs e)
 		{
@@ -447,6 +447,11 @@ namespace academy
 			cmd.Parameters.AddWithValue("@id", txt_code.Text);
 			cmd.Connection = cnn;
 			
+			txt_name.Clear();
+			txt_family.Clear();
+			txt_cmeli.Clear();
+			txt_sex.Clear();
+			txt_type.Clear();
 			
 			
 			try

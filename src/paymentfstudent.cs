@@ -596,7 +596,7 @@ namespace academy
         /// <summary>
         /// Runs on every change to the code box, both each typed character and each assignment from
         /// code. When a student with this id exists in fstudent, name, family and cmeli are filled
-        /// from it; otherwise they keep their previous text. Those three boxes are disabled in the
+        /// from it; otherwise they are left empty. Those three boxes are disabled in the
         /// designer, so this lookup and a grid click are their only sources.
         /// </summary>
         private void txt_code_TextChanged(object sender, EventArgs e)
@@ -609,6 +609,9 @@ namespace academy
             cmd.CommandText = "select * from fstudent where id=@id";
             cmd.Parameters.AddWithValue("@id", txt_code.Text);
             cmd.Connection = conu;
+            txt_name.Clear();
+            txt_family.Clear();
+            txt_cmeli.Clear();
             try
             {
                 SqlDataReader read = cmd.ExecuteReader();

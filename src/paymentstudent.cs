@@ -844,7 +844,7 @@ namespace academy
         /// <summary>
         /// Runs on every change of the code box, including each keystroke and each assignment from
         /// code. When a student with that id exists, the name, family and cmeli boxes are filled
-        /// from the student table; otherwise they keep their earlier values.
+        /// from the student table; otherwise they are left empty.
         /// </summary>
         private void txt_code_TextChanged(object sender, EventArgs e)
         {
@@ -862,6 +862,10 @@ namespace academy
             objcommand.Parameters.AddWithValue("@id", txt_code.Text);
 
             objcommand.Connection = objconnection;
+
+            txt_name.Clear();
+            txt_family.Clear();
+            txt_cmeli.Clear();
 
             try
             {

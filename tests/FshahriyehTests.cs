@@ -43,6 +43,8 @@ namespace academy.Tests
             Ui.Type(form, "txt_code", "5");
             Ui.Set(form, "cmb_namedore", "فیزیک");
             Assert.Equal(new[] { "5", "نازنین", "حسینی", "0033333333", "فیزیک", "600000" }, Texts().Take(6));
+            Ui.Type(form, "txt_code", "9");
+            Assert.Equal(new[] { "9", "", "", "" }, Texts().Take(4));
         }
 
         [Fact]

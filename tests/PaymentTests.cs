@@ -45,6 +45,8 @@ namespace academy.Tests
             Open(name);
             Ui.Type(form, "txt_code", "7");
             Assert.Equal(new[] { "7", "رضا", "احمدی", "0011111111" }, Texts("txt_code", "txt_name", "txt_family", "txt_cmeli"));
+            Ui.Type(form, "txt_code", "9");
+            Assert.Equal(new[] { "9", "", "", "" }, Texts("txt_code", "txt_name", "txt_family", "txt_cmeli"));
         }
 
         [Theory]

@@ -120,12 +120,12 @@ namespace academy.Tests
         [Theory]
         [InlineData("mastersalary")]
         [InlineData("karmandsalary")]
-        public void AnUnknownCodeKeepsThePersonAndNoWritesNothing(string name)
+        public void AnUnknownCodeEmptiesThePersonAndNoWritesNothing(string name)
         {
             Open(name, RowA);
             Ui.Type(form, "txt_code", "12");
             Ui.Type(form, "txt_code", "99");
-            Assert.Equal(new[] { "99", "علی", "رضایی" }, Fields().Take(3));
+            Assert.Equal(new[] { "99", "", "", "", "", "" }, Fields().Take(6));
             Ui.Answer(() => Ui.Click(form, "btn_madd"), DialogResult.No);
             Ui.ClickRow(grid, 0);
             Ui.Answer(() => Ui.Click(form, "btn_mdelete"), DialogResult.No);
