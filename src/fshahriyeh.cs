@@ -224,6 +224,11 @@ namespace academy
 
         private void dgvfshahriyeh_MouseClick(object sender, MouseEventArgs e)
         {
+            // CurrentRow is null when the grid is empty, such as after a search that found nothing.
+            if (this.dgvfshahriyeh.CurrentRow == null)
+            {
+                return;
+            }
             // Setting txt_code and cmb_namedore fires their TextChanged handlers. Each one queries
             // the database and reloads the grid, which moves CurrentRow to the first row, so the
             // clicked row is held first.

@@ -473,6 +473,11 @@ namespace academy
 
         private void dgvpaykarmand_MouseClick(object sender, MouseEventArgs e)
         {
+            // CurrentRow is null when the grid is empty, such as after a search that found nothing.
+            if (dgvpaykarmand.CurrentRow == null)
+            {
+                return;
+            }
             // Setting txt_code first raises txt_code_TextChanged. That handler looks the code up
             // in karmand, refills the employee fields and reloads the whole grid, which moves
             // CurrentRow to the first row, so the clicked row is held before that.

@@ -505,6 +505,11 @@ namespace academy
 		
 		void Dgv1MouseClick(object sender, MouseEventArgs e)
 		{
+			// CurrentRow is null when the grid is empty, such as after a search that found nothing.
+			if(dgvpayteacher.CurrentRow==null)
+			{
+				return;
+			}
 			// Cell indexes 0 to 10 follow the grid column order. Assigning txt_code first raises
 			// Txt_codeTextChanged, which reloads the teacher fields and the whole grid and so moves
 			// CurrentRow to the first row: the clicked row is held before that.

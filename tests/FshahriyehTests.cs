@@ -96,6 +96,9 @@ namespace academy.Tests
             Open(RowA, RowB);
             Ui.ClickRow(grid, 1);
             Assert.Equal(RowB, Texts());
+            Ui.Search(form, "btn_searchs", "کد", "99");
+            Ui.ClickGrid(grid);
+            Assert.Equal(RowB, Texts());
         }
     }
 }

@@ -115,6 +115,9 @@ namespace academy.Tests
             Open(name, RowA, RowB);
             Ui.ClickRow(grid, 1);
             Assert.Equal(RowB, Fields());
+            Ui.Search(form, "btn_msearch", "کد", "99");
+            Ui.ClickGrid(grid);
+            Assert.Equal(RowB, Fields());
         }
 
         [Theory]

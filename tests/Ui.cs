@@ -127,6 +127,12 @@ namespace academy.Tests
         public static void ClickRow(RadGridView grid, int row)
         {
             grid.CurrentCell = grid.Rows[row].Cells[0];
+            ClickGrid(grid);
+        }
+
+        /// <summary>Clicks the grid where it shows no row, as on an empty grid.</summary>
+        public static void ClickGrid(RadGridView grid)
+        {
             typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
         }
