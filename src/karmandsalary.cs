@@ -12,6 +12,9 @@ namespace academy
         SqlConnection objconnection = new SqlConnection("server=(local);database=school;integrated security=true");
         SqlCommand objcommand = new SqlCommand();
         DataSet ds = new DataSet();
+        // The cells of the row clicked last. An employee's payments share the employee's id, so
+        // edit and delete match the other columns with these too, and change that row alone.
+        object[] selected = new object[11];
 
         public karmandsalary()
         {
@@ -323,11 +326,11 @@ namespace academy
             string cc;
             SqlCommand sqlcom;
             // The row is found by the same @id it sets, so the code itself cannot be changed here.
-            // Every row whose id equals the code gets the form's values.
+            // Only the clicked row with that code gets the form's values.
             cc = "update salarykarmand set id =@id,name=@name,family=@family,cmeli=@cmeli"
                 + ",sex=@sex,jobname=@jobname,paymenttype=@paymenttype"
                 + ",salarydate=@salarydate,paymentamount=@paymentamount,totalamount=@totalamount"
-                + ",debt=@debt where id=@id";
+                + ",debt=@debt where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and sex=@old4 and jobname=@old5 and paymenttype=@old6 and salarydate=@old7 and paymentamount=@old8 and totalamount=@old9 and debt=@old10";
             sqlcom = new SqlCommand(cc, sqlcon);
             sqlcom.Parameters.AddWithValue("@id", txt_code.Text);
             sqlcom.Parameters.AddWithValue("@name", txt_name.Text);
@@ -340,6 +343,10 @@ namespace academy
             sqlcom.Parameters.AddWithValue("@paymentamount", txt_paymentamount.Text);
             sqlcom.Parameters.AddWithValue("@totalamount", txt_totalamount.Text);
             sqlcom.Parameters.AddWithValue("@debt", txt_debt.Text);
+            for (int i = 1; i < 11; i++)
+            {
+                sqlcom.Parameters.AddWithValue("@old" + i, selected[i] ?? DBNull.Value);
+            }
             if (MessageBox.Show("آیا می خواهید این را ویرایش کنید؟", "اخطار ویرایش", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 // A database error shows a message, as it does in add and delete.
@@ -361,11 +368,14 @@ namespace academy
             SqlConnection sqlcon = new SqlConnection("server=(local);database=school;integrated security=true");
             sqlcon.Open();
 
-            // Removes every row whose id equals the code in txt_code, not only the row clicked in
-            // the grid.
-            string cc = "delete from salarykarmand where id=@id";
+            // Removes the row clicked in the grid, when its id equals the code in txt_code.
+            string cc = "delete from salarykarmand where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and sex=@old4 and jobname=@old5 and paymenttype=@old6 and salarydate=@old7 and paymentamount=@old8 and totalamount=@old9 and debt=@old10";
             SqlCommand sqlcom = new SqlCommand(cc , sqlcon);
             sqlcom.Parameters.AddWithValue("@id", txt_code.Text);
+            for (int i = 1; i < 11; i++)
+            {
+                sqlcom.Parameters.AddWithValue("@old" + i, selected[i] ?? DBNull.Value);
+            }
             if (MessageBox.Show("آیا می خواهید این را پاک کنید؟", "اخطار حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 try
@@ -482,6 +492,10 @@ namespace academy
             // in karmand, refills the employee fields and reloads the whole grid, which moves
             // CurrentRow to the first row, so the clicked row is held before that.
             var row = dgvpaykarmand.CurrentRow;
+            for (int i = 0; i < 11; i++)
+            {
+                selected[i] = row.Cells[i].Value;
+            }
             txt_code.Text = row.Cells[0].Value.ToString();
             txt_name.Text = row.Cells[1].Value.ToString();
             txt_family.Text = row.Cells[2].Value.ToString();

@@ -11,6 +11,9 @@ namespace academy
 		SqlConnection objconnection = new SqlConnection("server=(local);database=school;integrated security=true");
 		SqlCommand objcommand = new SqlCommand();
 		DataSet ds = new DataSet();
+		// The cells of the row clicked last. A teacher's payments share the teacher's id, so edit
+		// and delete match the other columns with these too, and change that row alone.
+		object[] selected = new object[11];
 		
 		public mastersalary()
 		{
@@ -353,8 +356,8 @@ namespace academy
 			SqlConnection cnn=new SqlConnection("server=(local);database=school;integrated security=true");
 			cnn.Open();
 			// id is both the new value and the match key, so a record's code cannot be changed
-			// here. Every row carrying that code gets overwritten with the form values.
-			string sql="update salaryteacher set id =@id,name=@name,family=@family,cmeli=@cmeli,sex=@sex,type=@type,paymenttype=@paymenttype,salarydate=@salarydate,paymentamount=@paymentamount,totalamount=@totalamount,debt=@debt where id=@id";
+			// here. Only the clicked row carrying that code gets overwritten with the form values.
+			string sql="update salaryteacher set id =@id,name=@name,family=@family,cmeli=@cmeli,sex=@sex,type=@type,paymenttype=@paymenttype,salarydate=@salarydate,paymentamount=@paymentamount,totalamount=@totalamount,debt=@debt where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and sex=@old4 and type=@old5 and paymenttype=@old6 and salarydate=@old7 and paymentamount=@old8 and totalamount=@old9 and debt=@old10";
 			SqlCommand cmd=new SqlCommand(sql,cnn);
 			cmd.Parameters.AddWithValue("@id",txt_code.Text);
 			cmd.Parameters.AddWithValue("@name",txt_name.Text);
@@ -367,6 +370,10 @@ namespace academy
 			cmd.Parameters.AddWithValue("@paymentamount",txt_paymentamount.Text);
 			cmd.Parameters.AddWithValue("@totalamount",txt_totalamount.Text);
 			cmd.Parameters.AddWithValue("@debt",txt_debt.Text);
+			for(int i=1;i<11;i++)
+			{
+				cmd.Parameters.AddWithValue("@old"+i,selected[i] ?? DBNull.Value);
+			}
 			if (MessageBox.Show("آیا می خواهید این را ویرایش کنید؟", "اخطار ویرایش", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
 			{
 				// A failed update only shows the error message. The connection is still closed
@@ -386,10 +393,14 @@ namespace academy
 		{
 			SqlConnection cnn=new SqlConnection("server=(local);database=school;integrated security=true");
 			cnn.Open();
-			// Removes every salary row with this code, not only the selected one.
-			string sql="delete from salaryteacher where id=@id";
+			// Removes the selected salary row, when it carries this code.
+			string sql="delete from salaryteacher where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and sex=@old4 and type=@old5 and paymenttype=@old6 and salarydate=@old7 and paymentamount=@old8 and totalamount=@old9 and debt=@old10";
 			SqlCommand cmd=new SqlCommand(sql,cnn);
 			cmd.Parameters.AddWithValue("@id",txt_code.Text);
+			for(int i=1;i<11;i++)
+			{
+				cmd.Parameters.AddWithValue("@old"+i,selected[i] ?? DBNull.Value);
+			}
 			if (MessageBox.Show("آیا می خواهید این را پاک کنید؟", "اخطار حذف", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
 			{
 				try
@@ -514,6 +525,10 @@ namespace academy
 			// Txt_codeTextChanged, which reloads the teacher fields and the whole grid and so moves
 			// CurrentRow to the first row: the clicked row is held before that.
 			var row = dgvpayteacher.CurrentRow;
+			for(int i=0;i<11;i++)
+			{
+				selected[i]=row.Cells[i].Value;
+			}
 			txt_code.Text=row.Cells[0].Value.ToString();
 			txt_name.Text=row.Cells[1].Value.ToString();
 			txt_family.Text=row.Cells[2].Value.ToString();

@@ -11,6 +11,7 @@ namespace academy.Tests
     {
         private static readonly string[] Person = { "12", "علی", "رضایی", "0012345678", "مرد", "رسمی" };
         private static readonly string[] RowA = { "12", "علی", "رضایی", "0012345678", "مرد", "رسمی", "فیش بانکی", "1402/05/01", "1200000", "5000000", "3800000" };
+        private static readonly string[] RowC = { "12", "علی", "رضایی", "0012345678", "مرد", "رسمی", "فیش بانکی", "1402/04/01", "5000000", "5000000", "0" };
         private static readonly string[] RowB = { "14", "مریم", "کریمی", "0098765432", "زن", "پیمانی", "کارت به کارت", "1402/06/01", "2000000", "6000000", "4000000" };
 
         private Form form;
@@ -52,24 +53,24 @@ namespace academy.Tests
         [InlineData("karmandsalary")]
         public void RecordsAddsEditsAndDeletesAPayment(string name)
         {
-            Open(name);
+            Open(name, RowC);
             Ui.Type(form, "txt_code", "12");
             Ui.Set(form, "cmb_typecash", "فیش بانکی");
             Ui.Type(form, "txt_salarydate", "1402/05/01");
             Ui.Type(form, "txt_totalamount", "5000000");
             Ui.Type(form, "txt_paymentamount", "1200000");
             Assert.Equal(new[] { "آیا می خواهید این را ثبت کنید؟", "ثبت شد" }, Ui.Answer(() => Ui.Click(form, "btn_madd"), DialogResult.Yes));
-            Assert.Equal(new[] { RowA }, Ui.Rows(grid));
+            Assert.Equal(new[] { RowC, RowA }, Ui.Rows(grid));
             Assert.All(Fields(), f => Assert.Equal("", f));
 
-            Ui.ClickRow(grid, 0);
+            Ui.ClickRow(grid, 1);
             Ui.Set(form, "cmb_typecash", "حواله بانکی");
             Ui.Answer(() => Ui.Click(form, "btn_medit"), DialogResult.Yes);
-            Assert.Equal("حواله بانکی", Ui.Rows(grid)[0][6]);
+            Assert.Equal(new[] { RowC, RowA.Take(6).Concat(new[] { "حواله بانکی" }).Concat(RowA.Skip(7)).ToArray() }, Ui.Rows(grid));
 
-            Ui.ClickRow(grid, 0);
+            Ui.ClickRow(grid, 1);
             Ui.Answer(() => Ui.Click(form, "btn_mdelete"), DialogResult.Yes);
-            Assert.Empty(Ui.Rows(grid));
+            Assert.Equal(new[] { RowC }, Ui.Rows(grid));
         }
 
         [Theory]
