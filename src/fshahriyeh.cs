@@ -111,7 +111,7 @@ namespace academy
             // it stays alive along with its contents.
             main main = new main();
             main.Show();
-            base.Hide();
+            this.Hide();
         }
 
         private void btn_delete_Click(object sender, EventArgs e)
@@ -367,7 +367,7 @@ namespace academy
             this.radCommandBar1.BeginInit();
             this.radCommandBar1.SuspendLayout();
             ((ISupportInitialize)this.pictureBox1).BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.dgvfshahriyeh.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
             this.dgvfshahriyeh.Location = new Point(1, 170);
             this.dgvfshahriyeh.MasterTemplate.AllowAddNewRow = false;
@@ -722,21 +722,21 @@ namespace academy
             this.commandBarRowElement2.MinSize = new Size(25, 25);
             this.commandBarRowElement2.Text = "";
             this.commandBarRowElement2.TextRenderingHint = TextRenderingHint.SystemDefault;
-            base.AutoScaleDimensions = new SizeF(6f, 13f);
-            base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(837, 600);
-            base.Controls.Add(this.dgvfshahriyeh);
-            base.Controls.Add(this.groupPanel1);
-            base.Controls.Add(this.radCommandBar1);
+            this.AutoScaleDimensions = new SizeF(6f, 13f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(837, 600);
+            this.Controls.Add(this.dgvfshahriyeh);
+            this.Controls.Add(this.groupPanel1);
+            this.Controls.Add(this.radCommandBar1);
             this.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-            base.FormBorderStyle = FormBorderStyle.FixedSingle;
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
-            base.Name = "fshahriyeh";
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "fshahriyeh";
             this.RightToLeft = RightToLeft.Yes;
-            base.StartPosition = FormStartPosition.CenterScreen;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "شهریه دانش آموز خانم";
-            base.Load += new EventHandler(this.fshahriyeh_Load);
+            this.Load += new EventHandler(this.fshahriyeh_Load);
             this.dgvfshahriyeh.EndInit();
             this.groupPanel1.ResumeLayout(false);
             this.groupPanel1.PerformLayout();
@@ -751,8 +751,8 @@ namespace academy
             this.radCommandBar1.ResumeLayout(false);
             this.radCommandBar1.PerformLayout();
             ((ISupportInitialize)this.pictureBox1).EndInit();
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         public void search_cmeli()
