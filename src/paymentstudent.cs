@@ -955,7 +955,7 @@ namespace academy
 
             if (reader.Read())
             {
-                txt_amountpayment.Text = reader["price"].ToString(); ;
+                txt_amountpayment.Text = reader["price"].ToString();
             }
             objconnection.Close();
 
