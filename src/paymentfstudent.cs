@@ -901,7 +901,6 @@ namespace academy
             }
         }
 
-        #region InitializeComponent
         /// <summary>
         /// Required designer variable.
         /// </summary>
@@ -2029,7 +2028,6 @@ namespace academy
             this.PerformLayout();
 
         }
-        #endregion
         #endregion
 
         private Telerik.WinControls.UI.RadGridView dgvpays;
