@@ -109,8 +109,8 @@ namespace academy
         {
             // A new main form is created on every click. This form is only hidden, not closed, so
             // it stays alive along with its contents.
-            main main = new main();
-            main.Show();
+            main frm = new main();
+            frm.Show();
             this.Hide();
         }
 
@@ -296,10 +296,10 @@ namespace academy
         private void fshahriyeh_Load(object sender, EventArgs e)
         {
             DataTable table = new DataTable();
-            DataBase base2 = new DataBase();
+            DataBase db = new DataBase();
             // The course list comes from priceclass. Its namedars values are what the TextChanged
             // handler later looks up to fetch the price.
-            table = base2.MySelect("select * from priceclass");
+            table = db.MySelect("select * from priceclass");
             this.cmb_namedore.DataSource = table;
             this.cmb_namedore.DisplayMember = "namedars";
             Font font = new Font("Tahoma", 8f);

@@ -582,8 +582,8 @@ namespace academy
         private void paymentfstudent_Load(object sender, EventArgs e)
         {
             System.Data.DataTable dt = new System.Data.DataTable();
-            DataBase dt1 = new DataBase();
-            dt = dt1.MySelect("select * from priceclass");
+            DataBase db = new DataBase();
+            dt = db.MySelect("select * from priceclass");
             cmb_namedore.DataSource = dt;
             cmb_namedore.DisplayMember = "namedars";
             // The course items come from the data table rather than from designer items, so their
@@ -762,8 +762,8 @@ namespace academy
         /// </summary>
         private void btn_back_Click(object sender, EventArgs e)
         {
-            main a = new main();
-            a.Show();
+            main frm = new main();
+            frm.Show();
             this.Hide();
         }
 
