@@ -173,7 +173,7 @@ namespace academy
 			this.dgvpayteacher.ReadOnly = true;
 			this.dgvpayteacher.Size = new System.Drawing.Size(905, 422);
 			this.dgvpayteacher.TabIndex = 17;
-			this.dgvpayteacher.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Dgv1MouseClick);
+			this.dgvpayteacher.MouseClick += new System.Windows.Forms.MouseEventHandler(this.DgvpayteacherMouseClick);
 			// 
 			// groupPanel1
 			// 

@@ -514,7 +514,7 @@ namespace academy
 			clear();
 		}
 		
-		void Dgv1MouseClick(object sender, MouseEventArgs e)
+		void DgvpayteacherMouseClick(object sender, MouseEventArgs e)
 		{
 			// CurrentRow is null when the grid is empty, such as after a search that found nothing.
 			if(dgvpayteacher.CurrentRow==null)
