@@ -283,11 +283,11 @@ namespace academy
         {
             SqlConnection sqlcon = new SqlConnection("server=(local);database=school;integrated security=true");
             sqlcon.Open();
-            string cc;
+            string sql;
             SqlCommand sqlcom;
-            cc = "insert into salarykarmand(id,name,family,cmeli,sex,jobname,paymenttype,salarydate,paymentamount,totalamount,debt)values("
+            sql = "insert into salarykarmand(id,name,family,cmeli,sex,jobname,paymenttype,salarydate,paymentamount,totalamount,debt)values("
                       + "@id,@name,@family,@cmeli,@sex,@jobname,@paymenttype,@salarydate,@paymentamount,@totalamount,@debt)";
-            sqlcom = new SqlCommand(cc, sqlcon);
+            sqlcom = new SqlCommand(sql, sqlcon);
             // The employee code from karmand is stored as the payment row's id. Several payments
             // for one employee therefore share the same id.
             sqlcom.Parameters.AddWithValue("@id", txt_code.Text);
@@ -323,15 +323,15 @@ namespace academy
         {
             SqlConnection sqlcon = new SqlConnection("server=(local);database=school;integrated security=true");
             sqlcon.Open();
-            string cc;
+            string sql;
             SqlCommand sqlcom;
             // The row is found by the same @id it sets, so the code itself cannot be changed here.
             // Only the clicked row with that code gets the form's values.
-            cc = "update salarykarmand set id =@id,name=@name,family=@family,cmeli=@cmeli"
+            sql = "update salarykarmand set id =@id,name=@name,family=@family,cmeli=@cmeli"
                 + ",sex=@sex,jobname=@jobname,paymenttype=@paymenttype"
                 + ",salarydate=@salarydate,paymentamount=@paymentamount,totalamount=@totalamount"
                 + ",debt=@debt where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and sex=@old4 and jobname=@old5 and paymenttype=@old6 and salarydate=@old7 and paymentamount=@old8 and totalamount=@old9 and debt=@old10";
-            sqlcom = new SqlCommand(cc, sqlcon);
+            sqlcom = new SqlCommand(sql, sqlcon);
             sqlcom.Parameters.AddWithValue("@id", txt_code.Text);
             sqlcom.Parameters.AddWithValue("@name", txt_name.Text);
             sqlcom.Parameters.AddWithValue("@family", txt_family.Text);
@@ -369,8 +369,8 @@ namespace academy
             sqlcon.Open();
 
             // Removes the row clicked in the grid, when its id equals the code in txt_code.
-            string cc = "delete from salarykarmand where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and sex=@old4 and jobname=@old5 and paymenttype=@old6 and salarydate=@old7 and paymentamount=@old8 and totalamount=@old9 and debt=@old10";
-            SqlCommand sqlcom = new SqlCommand(cc , sqlcon);
+            string sql = "delete from salarykarmand where id=@id and name=@old1 and family=@old2 and cmeli=@old3 and sex=@old4 and jobname=@old5 and paymenttype=@old6 and salarydate=@old7 and paymentamount=@old8 and totalamount=@old9 and debt=@old10";
+            SqlCommand sqlcom = new SqlCommand(sql , sqlcon);
             sqlcom.Parameters.AddWithValue("@id", txt_code.Text);
             for (int i = 1; i < 11; i++)
             {
