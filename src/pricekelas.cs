@@ -134,15 +134,15 @@ namespace academy
             SqlConnection Conn_sql = new SqlConnection("server=(local);database=school;integrated security=true");
             Conn_sql.Open();
             string sql;
-            SqlCommand SqlCommand;
+            SqlCommand command;
             // id is both set and matched, so an edit can never change a code. The row updated is
             // the one whose code is typed in txt_code. If no row has that code, nothing changes.
             sql = "update priceclass set id =@id,namedars=@namedars" +
                 ",price=@price where id=@id";
-            SqlCommand = new SqlCommand(sql, Conn_sql);
-            SqlCommand.Parameters.AddWithValue("@id", txt_code.Text);
-            SqlCommand.Parameters.AddWithValue("@namedars", cmb_namedore.Text);
-            SqlCommand.Parameters.AddWithValue("@price", txt_pricedore.Text);
+            command = new SqlCommand(sql, Conn_sql);
+            command.Parameters.AddWithValue("@id", txt_code.Text);
+            command.Parameters.AddWithValue("@namedars", cmb_namedore.Text);
+            command.Parameters.AddWithValue("@price", txt_pricedore.Text);
             if (MessageBox.Show("آیا می خواهید این را ویرایش کنید؟",
                                  "اخطار ویرایش",
                                  MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -150,7 +150,7 @@ namespace academy
                 // A failed update shows the error message and leaves the grid unchanged.
                 try
                 {
-                    SqlCommand.ExecuteNonQuery();
+                    command.ExecuteNonQuery();
                     MessageBox.Show("ویرایش شد");
                     show();
                 }
