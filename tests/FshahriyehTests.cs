@@ -6,7 +6,7 @@ using Xunit;
 
 namespace academy.Tests
 {
-    /// <summary>Jobs 16 to 19: female students' tuition bills.</summary>
+    /// <summary>Female students' tuition bills: fshahriyeh.</summary>
     public class FshahriyehTests : IDisposable
     {
         private static readonly string[] Fields = { "txt_code", "txt_name", "txt_family", "txt_cmeli", "cmb_namedore", "txt_price", "txt_datesodor" };

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace academy.Tests
 {
-    /// <summary>Jobs 10 to 15 on each payment form: paymentstudent (student) and paymentfstudent (fstudent).</summary>
+    /// <summary>The two payment forms: paymentstudent (student) and paymentfstudent (fstudent).</summary>
     public class PaymentTests : IDisposable
     {
         private static readonly string[] Fields = { "txt_code", "txt_name", "txt_family", "txt_cmeli", "cmb_typepay", "cmb_typecash", "cmb_typeaghsat", "txt_numberaghsat", "txt_numbercheck", "txt_datecheck", "txt_amountcheck", "cmb_statuscheck", "cmb_namedore", "txt_amountpayment", "txt_datepayment", "txt_trackingcode", "txt_amountpayable", "txt_debt" };

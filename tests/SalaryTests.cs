@@ -6,7 +6,7 @@ using Xunit;
 
 namespace academy.Tests
 {
-    /// <summary>Jobs 5 to 9 on each salary form: mastersalary (teacher) and karmandsalary (karmand).</summary>
+    /// <summary>The two salary forms: mastersalary (teacher) and karmandsalary (karmand).</summary>
     public class SalaryTests : IDisposable
     {
         private static readonly string[] Person = { "12", "علی", "رضایی", "0012345678", "مرد", "رسمی" };
